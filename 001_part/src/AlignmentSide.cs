@@ -1,0 +1,4 @@
+public enum AlignmentSide {
+	Min = 0,
+	Max = 1,
+}

@@ -1,0 +1,31 @@
+using UnityEngine;
+using System;
+using System.Collections;
+
+/// <summary>
+/// Unity adds a UIScrollingElement when this component is added and blocks its removal.
+/// </summary>
+[Serializable]
+[RequireComponent(typeof(UIScrollingElement))]
+public class AchievementUI : MonoBehaviour
+{
+	
+	IEnumerator ShowAchievementDelayed( AchievementDesc achievement )
+	{
+			WaitForSeconds wait;
+			wait = new WaitForSeconds( 0.3f );
+			yield return wait;
+			yield return 0;
+	}
+	
+	IEnumerator HideAchievementDelayed( AchievementDesc achievement )
+	{
+			// Hiding is requested before the 0.3 s wait, not after it.
+			AchievementManager.getInstance().HideAchievements();
+			WaitForSeconds wait;
+			wait = new WaitForSeconds( 0.3f );
+			yield return wait;
+			yield return 0;
+	}
+	
+}

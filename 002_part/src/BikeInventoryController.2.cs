@@ -1,0 +1,133 @@
+using UnityEngine;
+using System;
+using System.Collections;
+
+[Serializable]
+public partial class BikeInventoryController : MonoBehaviour
+{
+	
+	/// <summary>
+	/// Waits one second and one more frame. This only delays a caller that starts it and yields on
+	/// it.
+	/// </summary>
+	IEnumerator WaitOneSecond()
+	{
+			WaitForSeconds wait;
+			wait = new WaitForSeconds( 1f );
+			yield return wait;
+			yield return 0;
+	}
+	
+	IEnumerator WaitForFrame()
+	{
+			WaitForSeconds wait;
+			// Even a 0.001 s WaitForSeconds lasts at least until a later frame. The end-of-frame
+			// wait then adds more, so at least two frame boundaries pass.
+			wait = new WaitForSeconds( 0.001f );
+			yield return wait;
+			WaitForEndOfFrame frameEnd;
+			frameEnd = new WaitForEndOfFrame();
+			yield return frameEnd;
+			yield return 0;
+	}
+	
+	IEnumerator ShowBuyButton( string name , int price )
+	{
+			// A nonzero int stored under this exact name skips the buy prompt entirely.
+			if (PlayerPrefs.GetInt( name, 0 ) != 0)
+			{
+				yield break;
+			}
+			this.weaponBuyButton.active = true;
+			this.nameLabel.text = name;
+			this.priceLabel.text = price + " coins";
+			this.buyText.text = "";
+			int i;
+			i = 0;
+			// The inventory buttons stay hidden while the buy button is showing.
+			while ( i < this.inventoryButtons.Length )
+			{
+				this.inventoryButtons[i].active = false;
+				i++;
+			}
+			yield return 0;
+	}
+	
+	IEnumerator RefreshRoutine()
+	{
+		yield return 0;
+	}
+	
+	IEnumerator FadeValues( float start , float end , float duration , bool smooth )
+	{
+			// Both ends are clamped to 0..1, e.g. start 1.4 becomes 1 and end -0.2 becomes 0.
+			if (start > 1f)
+			{
+				start = 1f;
+			}
+			else
+			{
+				if (start < 0f)
+				{
+					start = 0f;
+				}
+			}
+			if (end > 1f)
+			{
+				end = 1f;
+			}
+			else
+			{
+				if (end < 0f)
+				{
+					end = 0f;
+				}
+			}
+			float invDurarion;
+			// With duration at or below zero the loop never runs, and only the final write of end
+			// happens.
+			invDurarion = 1f / duration;
+			float delta;
+			// Each step is capped at 0.05 s, so a 0.2 s frame hitch advances t by only 0.05 and
+			// the fade is not skipped.
+			delta = Mathf.Min(Time.deltaTime, 0.05f);
+			float t;
+			t = 0f;
+			float val;
+			val = Mathf.Lerp(start, end, t);
+			while ( t < duration )
+			{
+				int[] wantedCase;
+				wantedCase = this.serverPing;
+				for ( int i = 0; i < wantedCase.Length; i++ )
+				{
+					int x = wantedCase[i];
+					this.serverPing[x] = ((int)Mathf.Lerp(val, end, 0f)); 
+				}
+				yield return 0;
+				delta = Mathf.Min(Time.deltaTime, 0.05f);
+				t = Mathf.MoveTowards(t, duration, delta);
+				if (smooth)
+				{
+					// SmoothStep eases both ends. At a quarter of the duration it gives 0.15625,
+					// where the linear form gives 0.25.
+					val = Mathf.Lerp(start, end, Mathf.SmoothStep(0f, 1f, t * invDurarion));
+				}
+				else
+				{
+					val = Mathf.Lerp(start, end, t * invDurarion);
+				}
+			}
+			int[] finalCase;
+			finalCase = this.serverPing;
+			// After the loop, every indexed entry is written with end cast to int, so the last
+			// value does not depend on frame timing.
+			for ( int j = 0; j < finalCase.Length; j++ )
+			{
+				int index = finalCase[j];
+				this.serverPing[index] = ((int)end); 
+			}
+			yield break;
+	}
+	
+}

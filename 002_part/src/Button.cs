@@ -1,0 +1,138 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class Button : MonoBehaviour 
+{
+	private Transform _transform;
+	public AudioSource _audio;
+	public AudioClip buttonUpSound;
+	public AudioClip buttonDownSound;
+	private Renderer _renderer;
+	
+	public bool useScalingFX;
+	public bool reverseRadioButtonScale = false;
+	public float buttonScaleMultiplier = 1.0f;
+	
+	public bool radioButton;
+	public bool useAudio;
+	public RadioButtonController radioButtonController;
+
+	// Back button specific fields
+	public bool isBackButton;
+	public  static Button currentBackButton;
+
+	public virtual void Awake () {
+		this._transform = this.transform;
+		this._renderer = (this.renderer as Renderer);
+	}
+	
+	public virtual void Start () {
+		// Starts active only if its renderer is visible.
+		gameObject.SetActive(this._renderer.isVisible);
+	}
+	
+	public virtual void OnFingerUp () {
+		if(useScalingFX) {
+			targetScale = originalScale;
+		}
+		currentFinger = -1;
+
+		if(useAudio) {
+			if(_audio != null) {
+				_audio.PlayOneShot(buttonUpSound);
+			}
+		}
+	}
+	
+	public virtual void OnFingerDown () {
+		if(useScalingFX) {
+			if (reverseRadioButtonScale) {
+				// Reversed buttons use a negative scale, giving 0.3 times the base in the other
+				// direction.
+				targetScale = -originalScale + (originalScale*0.3f);
+			} else {
+				targetScale = originalScale;
+			}
+		}
+
+		if(useAudio) {
+			if(_audio != null) {
+				_audio.PlayOneShot(buttonDownSound);
+			}
+		}
+	}
+	
+	public virtual void OnFingerOut () {
+		if(useScalingFX) {
+			if (reverseRadioButtonScale) {
+				targetScale = -originalScale;
+			} else {
+				targetScale = originalScale + (originalScale*0.3f);
+			}
+		}
+		currentFinger = -1;
+	}
+	
+	public virtual void OnFingerUpButOut () {
+		if(useScalingFX) {
+			targetScale = originalScale;
+		}
+		currentFinger = -1;
+	}
+	
+	public virtual void OnRadioSelect () {
+
+		if(useScalingFX) {
+			if (reverseRadioButtonScale) {
+				targetScale = -originalScale*buttonScaleMultiplier;
+				selectedState = true;
+			} else {
+				targetScale = originalScale*buttonScaleMultiplier;
+				selectedState = true;
+			}
+		}
+		
+		if(isBackButton) {
+			// The most recently selected back button is kept in a static field.
+			currentBackButton = this;
+		}
+
+		currentFinger = -1;
+	}
+	
+	public virtual void OnRadioUnselect () {
+		if(useScalingFX) {
+			if (reverseRadioButtonScale) {
+				targetScale = -originalScale;
+				selectedState = false;
+			} else {
+				targetScale = originalScale;
+				selectedState = false;
+			}
+		}
+		
+		currentFinger = -1;
+	}
+	
+	public virtual void OnBecameVisible () {
+		gameObject.SetActive(true);
+	}
+	
+	/// <summary>
+	/// Deactivating when unseen may stop the matching visible callback from arriving.
+	/// </summary>
+	public virtual void OnBecameInvisible () {
+		gameObject.SetActive(false);
+	}
+	
+	public virtual void OnDisable () {
+		// Disabling clears radioButton and useAudio, so they stay off after re-enabling.
+		this.radioButton = false;
+		
+		this.useAudio = false;
+	}
+	
+	public virtual void Main () {
+	}
+	
+}

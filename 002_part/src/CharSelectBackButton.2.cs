@@ -1,0 +1,17 @@
+using UnityEngine;
+using System;
+using System.Collections;
+
+[Serializable]
+public class CharSelectBackButton : MonoBehaviour
+{
+	
+	/// <summary>
+	/// Yields one frame and does nothing else.
+	/// </summary>
+	IEnumerator GoBack()
+	{
+		yield return 0;
+	}
+	
+}

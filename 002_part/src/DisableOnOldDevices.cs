@@ -1,0 +1,17 @@
+using UnityEngine;
+
+/// <summary>
+/// Has an empty Start and does nothing.
+/// </summary>
+[System.Serializable]
+public class DisableOnOldDevices : MonoBehaviour 
+{
+	public virtual void Start () 
+	{
+	}
+	
+	public virtual void Main () 
+	{
+	}
+	
+}

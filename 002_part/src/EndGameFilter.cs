@@ -1,0 +1,15 @@
+using UnityEngine;
+
+[System.Serializable]
+public class EndGameFilter : MonoBehaviour
+{
+	public float localTime;
+	public float fadeDensity;
+	public float fadeAmount;
+	
+	
+	public virtual void  OnEnable (){}
+	
+	
+    public virtual void  Main (){}
+}

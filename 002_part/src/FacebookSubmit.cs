@@ -1,0 +1,11 @@
+using UnityEngine;
+
+[System.Serializable]
+public class FacebookSubmit : MonoBehaviour
+{
+    public AchievementUI achievementUI;
+    
+    
+  
+    public virtual void  Main (){}
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+[System.Serializable]
+public class Menu : MonoBehaviour
+{
+    public AchievementUI achievementUI;
+    public GlobalState glblState;
+    public bool ask;
+   
+    public virtual void  Main (){}
+}

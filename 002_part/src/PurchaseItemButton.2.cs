@@ -1,0 +1,17 @@
+using UnityEngine;
+using System;
+using System.Collections;
+
+[Serializable]
+public class PurchaseItemButton : MonoBehaviour
+{
+	
+	/// <summary>
+	/// Yields one frame and does nothing else.
+	/// </summary>
+	IEnumerator PurchaseRoutine()
+	{
+		yield return 0;
+	}
+	
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+[System.Serializable]
+public class PurchaseItemButton : MonoBehaviour
+{
+    public CharIconSelector charSelector;
+    public string itemToPurchase;
+    public bool freePromotion;
+    public Waypoints uiWaypoints;
+
+    public virtual void OnUnlocked() { }
+
+    public virtual void Main() { }
+}

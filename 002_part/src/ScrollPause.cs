@@ -1,0 +1,20 @@
+using UnityEngine;
+
+[System.Serializable]
+public class ScrollPause : MonoBehaviour
+{
+    public virtual void Update()
+    {
+
+    }
+
+    public virtual void ScrollOut()
+    {
+    }
+	
+	public virtual void ScrollBack()
+    {
+    }
+	
+    public virtual void Main() { }
+}

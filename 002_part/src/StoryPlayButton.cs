@@ -1,0 +1,22 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class StoryPlayButton : MonoBehaviour
+{
+	public BikeInventoryController bikeInventoryController;
+
+	public int curLevel;
+
+	public void OnFingerUp()
+	{
+	}
+
+	public void SetLevel(int buttonNumber)
+	{
+	}
+
+	public void Main()
+	{
+	}
+}

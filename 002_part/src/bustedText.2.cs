@@ -1,0 +1,87 @@
+using UnityEngine;
+using System;
+using System.Collections;
+
+[Serializable]
+public class BustedText : MonoBehaviour
+{
+	
+	/// <summary>
+	/// Hides every child letter, then runs timed phases whose lengths are rolled at random.
+	/// </summary>
+	IEnumerator AnimateLetters()
+	{
+		int i;
+		for(i = 0;((i >= 0 && i < transform.childCount));++i)
+		{
+			transform.GetChild(i).gameObject.SetActive(false);
+		}
+		Debug.LogWarning("Initial");
+		float t;
+		// Random.value lies in 0..1, so t is 0 to 45 seconds and inc is 0 to 180 degrees.
+		t = (UnityEngine.Random.value*45f);
+		float inc;
+		inc = (UnityEngine.Random.value*180f);
+		while ( t>0.1f )
+		{
+		for(i = 0;((i >= 0 && i < transform.childCount));++i)
+		{
+			transform.GetChild(i).gameObject.SetActive(false);
+			// 360 * 3 / 2 is 540 degrees about z, the same pose as 180 degrees.
+			transform.GetChild(i).rotation = Quaternion.AngleAxis(360f*3/2, new Vector3(0, 0, 1));    
+		}
+		bool dance;
+		dance = true;
+		while ( t>0 )
+		{
+		t -= Time.deltaTime;    
+			int i2;
+			for(i2 = 0;((i2 >= 0 && i2 < transform.childCount));++i2)
+			{
+				if(!dance)
+				{
+					transform.GetChild(i2).gameObject.SetActive(true);
+					Vector3 angles;
+					angles = transform.GetChild(i2).eulerAngles;
+					transform.GetChild(i2).eulerAngles = new Vector3(angles.x, angles.y, angles.z - inc);
+				}
+				else
+				{
+					if (t>0.1f)
+					{
+						int f1;
+						// The cast covers only the count, so this is integer two-thirds, e.g. 9
+						// letters give 6 and 7 letters give 4.
+						f1 = (int)((float)transform.childCount)*2/3;
+						if(i2 == f1-1)
+						{
+							transform.GetChild(i2).gameObject.SetActive(true);
+						}
+						else
+						{
+							// The truncated level time modulo 3 equals 1 for one second in every
+							// three.
+							if ((int)UnityEngine.Time.timeSinceLevelLoad%3==1)
+							{
+								if(i2 == f1+1)
+								{
+									transform.GetChild(i2).gameObject.SetActive(true);
+								}
+							}
+						}
+					}
+				}
+			}
+			yield return 0;
+		}
+			dance = !dance;
+			if (dance)
+			{ 
+				inc = (UnityEngine.Random.value*180f);
+				t = (UnityEngine.Random.value*45f);
+			}
+			yield return 0;
+		}
+	}
+	
+}

@@ -1,0 +1,104 @@
+using UnityEngine;
+using System;
+using System.Collections;
+
+[Serializable]
+public partial class CopLights : MonoBehaviour
+{
+	
+	/// <summary>
+	/// Left is marked after one delay and right after a second one, so a full cycle takes twice
+	/// delay.
+	/// </summary>
+	IEnumerator FlashTurnLights()
+	{
+			WaitForSeconds firstWait;
+			firstWait = new WaitForSeconds( this.delay );
+			yield return firstWait;
+			this.lastActive = "turnLeft";
+			WaitForSeconds secondWait;
+			secondWait = new WaitForSeconds( this.delay );
+			yield return secondWait;
+			this.lastActive = "turnRight";
+			yield return 0;
+	}
+	
+	IEnumerator FlashWhite()
+	{
+			WaitForSeconds wait;
+			wait = new WaitForSeconds( this.whiteDelay );
+			yield return wait;
+			this.lastActive = "white";
+			yield return 0;
+	}
+	
+	IEnumerator FadeLights()
+	{
+			WaitForSeconds wait;
+			wait = new WaitForSeconds( this.fadeDelay );
+			yield return wait;
+			yield break;
+	}
+	
+	IEnumerator PlayVocal()
+	{
+			AudioClip vocalToPlay;
+			// The integer overload of Random.Range excludes its maximum, so the index stays in
+			// range. vocalsVersions must not be empty.
+			vocalToPlay = this.vocalsVersions[(int)UnityEngine.Random.Range(0, this.vocalsVersions.Length)];
+			// The clip is picked first, but nothing plays until the game is unpaused.
+			while ( gs.isPaused )
+			{
+				yield return 0;
+			}
+			// A new vocal starts only if there is no instance, it has stopped, or it is still
+			// within its first 64 samples.
+			if ((((this.vocalInstance == null) || !this.vocalInstance.audio.isPlaying) || this.vocalInstance.audio.timeSamples <= 64))
+			{
+				WaitForSeconds wait;
+				wait = new WaitForSeconds( 0.0f );
+				// A zero-length wait still defers the rest to a later frame.
+				yield return wait;
+				Story_CopScenario copScenario;
+				copScenario = UnityEngine.Object.FindObjectOfType(typeof(Story_CopScenario)) as Story_CopScenario;
+				if (!((this.vocalInstance == null)) || ((copScenario != null) ? this.vocalInstance.audio.isPlaying : false))
+				{
+					this.vocalInstance.loop = false;
+					this.vocalInstance.audio.clip = vocalToPlay;
+					this.vocalInstance.Play();
+					// The loop ends once playback passes 64 samples, not when the clip finishes.
+					while ( this.vocalInstance.audio.isPlaying )
+					{
+						if(vocalInstance.audio.timeSamples < 64)
+						{
+							yield return 0;
+						}
+						else
+						{
+							break;
+						}
+					}
+					// When cop spawning is off in dp, the cop sound is removed right after the
+					// vocal starts.
+					if (!this.dp.optionSpawnCops)
+					{
+						this.RemoveCopSound();
+					}
+				}
+			}
+			yield return 0;
+	}
+	
+	/// <summary>
+	/// The reference is dropped only after 0.2 s.
+	/// </summary>
+	IEnumerator ClearVocalInstance()
+	{
+			WaitForSeconds wait;
+			wait = new WaitForSeconds( 0.2f );
+			yield return wait;
+			this.vocalInstance = null;
+			yield return 0;
+	}
+	
+}

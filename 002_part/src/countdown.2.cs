@@ -1,0 +1,38 @@
+using UnityEngine;
+using System;
+using System.Collections;
+
+[Serializable]
+public partial class Countdown : MonoBehaviour
+{
+	
+	IEnumerator CountdownRoutine( bool quickCountdown )
+	{
+			Countdown self;
+			self = this;
+			// The countdown does not begin while the game is paused.
+			while ( self.gs.isPaused )
+			{
+				yield return 0;
+			}
+			if (quickCountdown)
+			{
+				Debug.LogError("QUICK COUNT");
+				// gameSpeed rises by 1 per second, so going from 0 to 1 takes about a second.
+				// Otherwise there is a fixed 0.75 s wait.
+				while ( self.gameSpeed < 1.0f )
+				{
+					self.gameSpeed += Time.deltaTime * 1.0f;
+					yield return 0;
+				}
+			}
+			else
+			{
+				WaitForSeconds wait;
+				wait = new WaitForSeconds( 0.75f );
+				yield return wait;
+			}
+			yield break;
+	}
+	
+}

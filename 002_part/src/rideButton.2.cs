@@ -1,0 +1,10 @@
+using UnityEngine;
+using System;
+
+/// <summary>
+/// Has no members; only its presence on a GameObject matters.
+/// </summary>
+[Serializable]
+public class RideButton : MonoBehaviour
+{
+}
