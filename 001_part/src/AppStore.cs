@@ -57,7 +57,29 @@ public partial class AppStore : MonoBehaviour {
 	
 	////////////////////////////////////////////////////////////////////////////////////
 	
+	static string ItemsToString(Dictionary<int, int> items) {
+		List<string> itemEntries = new List<string>();
+		foreach(KeyValuePair<int, int> item in items) {
+			itemEntries.Add(item.Key + "|" + item.Value);
+		}
+		return string.Join(";", itemEntries.ToArray());
+	}
+	
+	static Dictionary<int, int> ItemsFromString(string itemsText) {
+		Dictionary<int, int> items = new Dictionary<int, int>();
+		foreach(string itemEntry in itemsText.Split(new char[] {';'}, StringSplitOptions.RemoveEmptyEntries)) {
+			string[] keyAndValue = itemEntry.Split('|');
+			items[int.Parse(keyAndValue[0])] = int.Parse(keyAndValue[1]);
+		}
+		return items;
+	}
+	
 	static void WriteLocalItemsToPlayerPrefs() {
+		string itemsText = ItemsToString(localItems);
+		FastPlayerPrefs.SetString(ITEMS_PREF, itemsText);
+		FastPlayerPrefs.SetInt(ITEMS_HASH_PREF, itemsText.GetHashCode() ^ MAGIC2);
+		FastPlayerPrefs.SetInt(NUM_TRANSACTIONS_PREF, FastPlayerPrefs.GetInt(NUM_TRANSACTIONS_PREF, 0) + 1);
+		FastPlayerPrefs.Sync();
 	}
 	
 	////////////////////////////////////////////////////////////////////////////////////
@@ -66,6 +88,41 @@ public partial class AppStore : MonoBehaviour {
 		myInstance.StartCoroutine(myInstance._BackupLocalItemsToServer());
 	}
 
+	////////////////////////////////////////////////////////////////////////////////////
+	
+	IEnumerator _BackupLocalItemsToServer() {
+		string itemsText = ItemsToString(localItems);
+		int numTransactions = FastPlayerPrefs.GetInt(NUM_TRANSACTIONS_PREF, 0);
+		DateTime lastSubmitTime = new DateTime(long.Parse(FastPlayerPrefs.GetString(LAST_ITEM_SUBMIT_TIME_PREF, "0")));
+		
+		if(!myProductHandler.ShouldItemsBeBackedUp(ItemsFromString(FastPlayerPrefs.GetString(LAST_ITEM_SUBMIT_CONTENT_PREF, "")),
+												   localItems,
+												   DateTime.UtcNow - lastSubmitTime,
+												   numTransactions - FastPlayerPrefs.GetInt(LAST_NUM_TRANSACTIONS_PREF, 0))) {
+			yield break;
+		}
+		
+		Hashtable postHeader = new Hashtable();
+		postHeader.Add("Content-Type", "application/x-www-form-urlencoded");
+		
+		byte[] formData = Encoding.UTF8.GetBytes("id="+SystemInfo.deviceUniqueIdentifier+"&items="+itemsText+"&num="+numTransactions);
+		WWW retVal = new WWW(UPDATE_ITEMS_URL, formData, postHeader);
+		
+		yield return retVal;
+		
+		if (retVal.error != null) {
+			Debug.LogError("_BackupLocalItemsToServer _ " + retVal.error);
+		}
+		else {
+			FastPlayerPrefs.SetString(LAST_ITEM_SUBMIT_CONTENT_PREF, itemsText);
+			FastPlayerPrefs.SetString(LAST_ITEM_SUBMIT_TIME_PREF, DateTime.UtcNow.Ticks.ToString());
+			FastPlayerPrefs.SetInt(LAST_NUM_TRANSACTIONS_PREF, numTransactions);
+			FastPlayerPrefs.SetInt(ITEM_SUBMIT_COUNT_PREF, FastPlayerPrefs.GetInt(ITEM_SUBMIT_COUNT_PREF, 0) + 1);
+			
+			Debug.Log("_BackupLocalItemsToServer _ SUCCESS");
+		}
+	}
+	
 	////////////////////////////////////////////////////////////////////////////////////
 	
 	public static void RestoreLocalItemsFromServer() {
@@ -106,6 +163,14 @@ public partial class AppStore : MonoBehaviour {
 	////////////////////////////////////////////////////////////////////////////////////
 	
 	static void ReadLocalItemsFromPlayerPrefs() {
+		string itemsText = FastPlayerPrefs.GetString(ITEMS_PREF, "");
+		if(FastPlayerPrefs.GetInt(ITEMS_HASH_PREF, 0) == (itemsText.GetHashCode() ^ MAGIC2)) {
+			foreach(KeyValuePair<int, int> item in ItemsFromString(itemsText)) {
+				localItems[item.Key] = item.Value;
+				myInstance.myProductHandler.RegisterLocalItem(item.Key, item.Value);
+			}
+		}
+		readLocalItems = true;
 	}
 	
 	////////////////////////////////////////////////////////////////////////////////////
@@ -199,7 +264,7 @@ public partial class AppStore : MonoBehaviour {
 	
 	public void UpdateTapPoints(string pointTotal) {
 		Debug.Log("OLD POINTS="+_tapPoints);
-		_tapPoints = int.Parse(pointTotal) & MAGIC;
+		_tapPoints = int.Parse(pointTotal);
 		Debug.Log("NEW POINTS="+_tapPoints);
 	}
 	

@@ -51,6 +51,22 @@ public class FastPlayerPrefs {
 #endif		
 	}
 	
+	public static string GetString(string key, string defaultValue) {
+#if UNITY_IPHONE
+		return FastPlayerPrefs_GetString(key, defaultValue);
+#else
+		return PlayerPrefs.GetString(key, defaultValue);
+#endif		
+	}
+	
+	public static int GetInt(string key, int defaultValue) {
+#if UNITY_IPHONE
+		return FastPlayerPrefs_GetInt(key, defaultValue);
+#else
+		return PlayerPrefs.GetInt(key, defaultValue);
+#endif		
+	}
+	
 	public static void SetInt(string key, int value) {
 #if UNITY_IPHONE
 		FastPlayerPrefs_SetInt(key, value);

@@ -49,8 +49,12 @@ public class IOSUtils {
 		}
 	}
 	
+	public static bool IsConnectedViaWLan() {
+		return Application.internetReachability == NetworkReachability.ReachableViaLocalAreaNetwork;
+	}
+	
 	public static void ShowOKAlertDialog(string title, string message) {
-		
+		Debug.Log(title + ": " + message);
 	}
 
 	public static void ShowYesNoAlertDialog(string title, string message) {

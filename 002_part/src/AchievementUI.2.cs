@@ -5,9 +5,7 @@ using System.Collections;
 /// <summary>
 /// Unity adds a UIScrollingElement when this component is added and blocks its removal.
 /// </summary>
-[Serializable]
-[RequireComponent(typeof(UIScrollingElement))]
-public class AchievementUI : MonoBehaviour
+public partial class AchievementUI : MonoBehaviour
 {
 	
 	IEnumerator ShowAchievementDelayed( AchievementDesc achievement )

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 /// </summary>
 [System.Serializable]
 [RequireComponent(typeof(UIScrollingElement))]
-public class AchievementUI : MonoBehaviour 
+public partial class AchievementUI : MonoBehaviour 
 {
 	public TextMesh titleText;
 	public TextMesh descText;

@@ -33,6 +33,26 @@ public partial class ArrowButton : MonoBehaviour
 		
 	}
 	
+	public virtual void SendMessageToAllTargets (string message, float value) {
+		if (useTag) 
+		{
+			foreach (string tagName in tagNames) 
+			{
+				foreach (GameObject target in GameObject.FindGameObjectsWithTag(tagName)) 
+				{
+					target.SendMessage(message, value, SendMessageOptions.DontRequireReceiver);
+				}
+			}
+		}
+		else 
+		{
+			foreach (GameObject target in gameObjectToCallFunction) 
+			{
+				target.SendMessage(message, value, SendMessageOptions.DontRequireReceiver);
+			}
+		}
+	}
+	
 	public virtual void Main () {
 	}
 	

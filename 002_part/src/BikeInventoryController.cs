@@ -6,7 +6,7 @@ using System;
 /// Inspector data for one bike in the garage; the hidden fields are filled at run time.
 /// </summary>
 [Serializable]
-public class BikePrefab 
+public partial class BikePrefab 
 {
 	public  string id = null;
 	public  BikeClass bikeClass;
@@ -57,6 +57,13 @@ public partial class BikeInventoryController : MonoBehaviour {
 	private  StoryPlayButton storyPlayButton;
 	private  bool cantAffordItemDialogResult;
 	private  bool wantToBuyBikeResult;
+	public  GameObject weaponBuyButton = null;
+	public  TextMesh nameLabel = null;
+	public  TextMesh priceLabel = null;
+	public  TextMesh buyText = null;
+	public  GameObject[] inventoryButtons = null;
+	public  int[] serverPing = null;
+	public  string[] purchaseURLs = null;
 	
 	public virtual void Update () 
 	{
@@ -81,8 +88,8 @@ public partial class BikeInventoryController : MonoBehaviour {
 		// garageIsActive is set true first so DeactivateGarage passes its early-out guard.
 		this.DeactivateGarage();
 		this.loadingText = GameObject.Find("LOADING_TEXT");
-		// Starts at -8, which is not a valid bike index until a move changes it.
-		this.inventoryPos = -8;
+		// Starts at the first bike.
+		this.inventoryPos = 0;
 		var curGameModeData = (GameObject.Find("GameModeData"));
 		// Throws if no GameModeData object exists in the scene.
 		this.curGameMode = (curGameModeData.GetComponent("GameMode") as GameMode);
@@ -187,6 +194,11 @@ public partial class BikeInventoryController : MonoBehaviour {
 		}
 	}
 	
+	public virtual void DisplayPlayerCantAffordDialog () 
+	{
+		IOSUtils.ShowOKAlertDialog("Not enough coins", "You don't have enough coins to buy this bike.");
+	}
+	
 	public virtual void SetBikeBought (BikePrefab bike) 
 	{
 		int curCoins = PlayerBikeController.GetCurrentCoinTotal();
@@ -262,11 +274,10 @@ public partial class BikeInventoryController : MonoBehaviour {
 		nextArrow.SetActive(false);
 		prevArrow.SetActive(false);
 		inventoryPos--;
-		// Going back from 0 gives -1, which is only reset at -numOfBikes; the array index in
-		// between is out of range.
-		if (inventoryPos == -(numOfBikes))
+		// Going back from the first bike wraps to the last.
+		if (inventoryPos < 0)
 		{
-			inventoryPos = 0;
+			inventoryPos = numOfBikes - 1;
 		}
 		SetActiveBike(this.bikes[this.inventoryPos].id, true);
 	}

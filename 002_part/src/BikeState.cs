@@ -31,7 +31,7 @@ public class BikeState : MonoBehaviour {
 	private bool playedBlip = false;
 	private bool inWheelieLoop = false;
 	private bool stopUpdate = false;
-	public BikeSoundState bikeSoundState = BikeSoundState.off;
+	public BikeSoundState bikeSoundState = BikeSoundState.NoSound;
 	/// <summary>
 	/// Crossfade length in seconds between the two engine sources.
 	/// </summary>

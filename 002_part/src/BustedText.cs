@@ -16,7 +16,7 @@ public partial class BustedText : MonoBehaviour
 	}
 	
 	public virtual void OnEnable () {
-		this.StartCoroutine(this.SpinIn());
+		this.StartCoroutine(this.AnimateLetters());
 	}
 	
 	public virtual void ChangeText (string text) {

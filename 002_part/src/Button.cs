@@ -20,10 +20,23 @@ public partial class Button : MonoBehaviour
 	// Back button specific fields
 	public bool isBackButton;
 	public  static Button currentBackButton;
+	
+	private Vector3 originalScale;
+	private Vector3 targetScale;
+	private int currentFinger = -1;
+	private bool selectedState;
 
 	public virtual void Awake () {
 		this._transform = this.transform;
 		this._renderer = (this.renderer as Renderer);
+		this.originalScale = this._transform.localScale;
+		this.targetScale = this.originalScale;
+	}
+	
+	public virtual void Update () {
+		if(useScalingFX) {
+			this._transform.localScale = Vector3.Lerp(this._transform.localScale, targetScale, Time.deltaTime * 10.0f);
+		}
 	}
 	
 	public virtual void Start () {

@@ -2,8 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections;
 
-[Serializable]
-public class CharSelectBackButton : MonoBehaviour
+public partial class CharSelectBackButton : MonoBehaviour
 {
 	
 	/// <summary>

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class CharSelectBackButton : MonoBehaviour
+public partial class CharSelectBackButton : MonoBehaviour
 {
     public GameObject @delegate;
     public CharSelectScreen charSelectScreen;

@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Collections;
 
 [System.Serializable]
 public partial class CopLights : MonoBehaviour 
@@ -50,6 +51,14 @@ public partial class CopLights : MonoBehaviour
 	private int screenPixelWidth;
 	bool playerIsRicky = false;
 	bool begunCrash;
+	public float delay;
+	public float whiteDelay;
+	public float fadeDelay;
+	private string lastActive;
+	public AudioClip[] vocalsVersions;
+	public AudioSource vocalInstance;
+	private GlobalState gs;
+	private difficultyProgression dp;
 
 	public virtual void ResetCopStats () {
 		evadedCount = 0;
@@ -188,7 +197,7 @@ public partial class CopLights : MonoBehaviour
 				return;
 			}
 			
-			if (this.player.isDead == true) {
+			if (this.player.isAlive == false) {
 				this.Restart();
 				
 				return;
@@ -235,7 +244,7 @@ public partial class CopLights : MonoBehaviour
 			
 		}
 		
-		if(this.player.isDead || this.stoppedSiren) {
+		if(!this.player.isAlive || this.stoppedSiren) {
 			return;
 		}
 		
@@ -243,7 +252,7 @@ public partial class CopLights : MonoBehaviour
 		this._transform.localScale = Vector3.Lerp(this._transform.localScale,new Vector3(this.distanceFromPlayer / 100.0f,this.distanceFromPlayer / 100.0f,this.distanceFromPlayer / 100.0f),Time.deltaTime * 3.0f);
 
 		// Rises with speed, distance travelled and distancePercent, capped at 0.55.
-		var vol = ((0.05f + ((this.player.speed / this.player.bike_Speed.y) * 1.0f) + (this.player.distanceTravelled / 500.0f)) - (0.5f - this.distancePercent));
+		var vol = ((0.05f + ((this.player.speed / this.player.bike_Speed.y) * 1.0f) + (this.player.distanceTraveled / 500.0f)) - (0.5f - this.distancePercent));
 
 		vol = Mathf.Min(vol, 0.55f);
 
@@ -273,6 +282,19 @@ public partial class CopLights : MonoBehaviour
 		blueMaterial.SetTextureOffset("_MainTex",new Vector2(0.8f - blueMaterial.GetTextureOffset("_MainTex").x, 0.0f));
 		var redMaterial = this.redLight.GetComponent<Renderer>().material;
 		redMaterial.SetTextureOffset("_MainTex",new Vector2(0.0f == redMaterial.GetTextureOffset("_MainTex").x ? 0.8f : 0.0f, 0.0f));
+	}
+	
+	public virtual void RemoveCopSound () {
+		this._audio.Stop();
+		this._audio.clip = null;
+	}
+	
+	/// <summary>
+	/// After a frame, shows the cop meter while the cop runs and hides it once StopCop stopped it.
+	/// </summary>
+	public virtual IEnumerator UpdateVisibility () {
+		yield return 0;
+		this.copMeter.SetActive(!this.stoppedSiren);
 	}
 	
 	public virtual void SetCopDistance (float distancePercent) {

@@ -5,7 +5,7 @@ using System.Collections;
 /// Start countdown from 3 to 1, then the go sound.
 /// </summary>
 [System.Serializable]
-public class Countdown : MonoBehaviour 
+public partial class Countdown : MonoBehaviour 
 {
 	public TextMesh textMesh;
 	public spinningText spTxt;
@@ -15,6 +15,8 @@ public class Countdown : MonoBehaviour
 	public bool finishedCountdown = false;
 	
 	public AudioSource _audio;
+	private GlobalState gs;
+	private float gameSpeed;
 
 	public virtual void Awake () {
 		this.textMesh.text = "";

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class EndGameFilter : MonoBehaviour
+public partial class EndGameFilter : MonoBehaviour
 {
 	public float localTime;
 	public float fadeDensity;

@@ -2,8 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections;
 
-[Serializable]
-public class FacebookSubmit : MonoBehaviour
+public partial class FacebookSubmit : MonoBehaviour
 {
 	
 	/// <summary>

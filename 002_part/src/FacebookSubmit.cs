@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class FacebookSubmit : MonoBehaviour
+public partial class FacebookSubmit : MonoBehaviour
 {
     public AchievementUI achievementUI;
     

@@ -471,13 +471,13 @@ public class LaneSplitterPurchases : ProductHandler
 	/// HashSet keeps each item hash once, so adding an already owned item again leaves the set
 	/// unchanged.
 	/// </summary>
-	public static HashSet<int> purchasedItems;
+	public static HashSet<int> purchasedItems = new HashSet<int>();
 
 	/// <summary>
 	/// Same single-entry rule as purchasedItems, and it is a separate set, so an item can appear in
 	/// both.
 	/// </summary>
-	public static HashSet<int> tapjoyItems;
+	public static HashSet<int> tapjoyItems = new HashSet<int>();
 
 	public static string chosenFreeHero;
 
@@ -529,6 +529,7 @@ public class LaneSplitterPurchases : ProductHandler
 
 	public override void TapjoyUnlock(string productId)
 	{
+		tapjoyItems.Add(productId.GetHashCode());
 	}
 
 	public override void EarnedTapPoints(string amount)
@@ -577,6 +578,41 @@ public class LaneSplitterPurchases : ProductHandler
 
 	public override void RegisterLocalItem(int itemHash, int itemAmount)
 	{
+		purchasedItems.Add(itemHash);
+		hasPurchasedItemWithRealMoney = true;
+	}
+
+	public override int GetProductTapPointCost(string productId)
+	{
+		StoreItemHandler storeItemHandler = UnityEngine.Object.FindObjectOfType(typeof(StoreItemHandler)) as StoreItemHandler;
+		if (storeItemHandler != null && storeItemHandler.storeItems != null)
+		{
+			foreach (StoreItem item in storeItemHandler.storeItems)
+			{
+				if (item.itemId == productId)
+				{
+					return item.itemPrice;
+				}
+			}
+		}
+		return 0;
+	}
+
+	public override bool ShouldItemsBeBackedUp(Dictionary<int, int> oldItems, Dictionary<int, int> curItems, TimeSpan timeSinceSubmitting, int numTransactionsSinceSubmitting)
+	{
+		if (numTransactionsSinceSubmitting > 0 || oldItems.Count != curItems.Count)
+		{
+			return true;
+		}
+		foreach (KeyValuePair<int, int> item in curItems)
+		{
+			int oldAmount;
+			if (!oldItems.TryGetValue(item.Key, out oldAmount) || oldAmount != item.Value)
+			{
+				return true;
+			}
+		}
+		return false;
 	}
 
 	public override void AdRemovalUpgrade(bool restoredUpgrade)
@@ -589,6 +625,7 @@ public class LaneSplitterPurchases : ProductHandler
 
 	public override void Start()
 	{
+		AppStore.InitWithProductHandler("LaneSplitterPurchases");
 	}
 
 	public override void Main()

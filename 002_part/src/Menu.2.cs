@@ -2,8 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections;
 
-[Serializable]
-public class Menu : MonoBehaviour
+public partial class Menu : MonoBehaviour
 {
 	
 	/// <summary>

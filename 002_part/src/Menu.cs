@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class Menu : MonoBehaviour
+public partial class Menu : MonoBehaviour
 {
     public AchievementUI achievementUI;
     public GlobalState glblState;

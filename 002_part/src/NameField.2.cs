@@ -2,8 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections;
 
-[Serializable]
-public class NameField : MonoBehaviour
+public partial class NameField : MonoBehaviour
 {
 	
 	/// <summary>

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class NameField : MonoBehaviour
+public partial class NameField : MonoBehaviour
 {
     private iPhoneKeyboard keyboard;
     

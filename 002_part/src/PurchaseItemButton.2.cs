@@ -2,8 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections;
 
-[Serializable]
-public class PurchaseItemButton : MonoBehaviour
+public partial class PurchaseItemButton : MonoBehaviour
 {
 	
 	/// <summary>

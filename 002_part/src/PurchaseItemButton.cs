@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class PurchaseItemButton : MonoBehaviour
+public partial class PurchaseItemButton : MonoBehaviour
 {
     public CharIconSelector charSelector;
     public string itemToPurchase;

@@ -2,8 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections;
 
-[Serializable]
-public class ScrollPause : MonoBehaviour
+public partial class ScrollPause : MonoBehaviour
 {
 	
 	/// <summary>

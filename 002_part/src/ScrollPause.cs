@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class ScrollPause : MonoBehaviour
+public partial class ScrollPause : MonoBehaviour
 {
     public virtual void Update()
     {

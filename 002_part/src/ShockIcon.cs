@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class ShockIcon : MonoBehaviour
+public partial class ShockIcon : MonoBehaviour
 {
     public float initialScale;
     public float targetScale;
@@ -30,6 +30,8 @@ public class ShockIcon : MonoBehaviour
     private bool pendingPercent;
 
 	private bool springingUp;
+	public float amplitude;
+	public float shockSpeed;
 	
 
 	public virtual void  Awake (){}

@@ -2,8 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections;
 
-[Serializable]
-public class StopFreeTrial : MonoBehaviour
+public partial class StopFreeTrial : MonoBehaviour
 {
 	
 	IEnumerator StopTrial()

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class StopFreeTrial : MonoBehaviour
+public partial class StopFreeTrial : MonoBehaviour
 {
     private TextMesh textMesh;
     

@@ -43,6 +43,18 @@ public class StoryMap : MonoBehaviour
 	{
 	}
 
+	public void Close()
+	{
+		this.tempMenuBackground.SetActive(true);
+		this.tempGarageButton.SetActive(true);
+	}
+
+	public void TransitionToStoryMap()
+	{
+		this.tempMenuBackground.SetActive(false);
+		this.tempGarageButton.SetActive(false);
+	}
+
 	public void SetLevelPassedState(bool passed, int number, BikeSettings bikeSettings)
 	{
 	}

@@ -12,6 +12,11 @@ public class StoryPlayButton : MonoBehaviour
 	{
 	}
 
+	public void Disable()
+	{
+		this.gameObject.SetActive(false);
+	}
+
 	public void SetLevel(int buttonNumber)
 	{
 	}

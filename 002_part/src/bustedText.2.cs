@@ -2,8 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections;
 
-[Serializable]
-public class BustedText : MonoBehaviour
+public partial class BustedText : MonoBehaviour
 {
 	
 	/// <summary>

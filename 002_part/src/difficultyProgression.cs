@@ -18,6 +18,8 @@ public class difficultyProgression : MonoBehaviour
 
 	public float musicPitch;
 
+	public bool optionSpawnCops;
+
 	private float loopbackLevel;
 
 	public bool hasShownWheelieTip;

@@ -2,8 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections;
 
-[Serializable]
-public class EndGameFilter : MonoBehaviour
+public partial class EndGameFilter : MonoBehaviour
 {
 	
 	IEnumerator FadeIn()

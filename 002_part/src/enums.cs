@@ -95,6 +95,7 @@ public enum ConeOrientation
 	None = 0,
 	Left = 1,
 	Right = 2,
+	Horizontal = 3,
 }
 
 [Serializable]
@@ -115,13 +116,22 @@ public enum GameConeType
 	/// None is 3 here, so a default GameConeType is Orange rather than None.
 	/// </summary>
 	None = 3,
+	Ramp = 4,
+	Land = 5,
 }
 
 [Serializable]
-public enum GameMode
+public enum GameModeType
 {
 	Story = 0,
 	Survival = 1,
+}
+
+[Serializable]
+public enum GameState
+{
+	StateMainMenu = 0,
+	StatePaused = 1,
 }
 
 [Serializable]
@@ -132,6 +142,13 @@ public enum GiftSide
 	/// </summary>
 	Left = 0,
 	Right = 1,
+}
+
+[Serializable]
+public enum GoActionInputType
+{
+	None = 0,
+	Horn = 1,
 }
 
 [Serializable]
@@ -201,6 +218,13 @@ public enum PlayerVariable
 	GameTime = 5,
 	CopDistance = 6,
 	CoinAmount = 7,
+}
+
+[Serializable]
+public enum PlayerGameState
+{
+	Driving = 0,
+	Crashed = 1,
 }
 
 [Serializable]

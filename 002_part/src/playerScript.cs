@@ -348,6 +348,13 @@ public class playerScript : MonoBehaviour
     public bool useMouseInput;
     public bool touchControls;
     public bool isAlive;
+    public PlayerGameState gameState;
+    public Vector2 bike_Speed;
+    public Vector2 bike_MaxSpeed;
+    public bool hasFinished;
+    public System.Collections.Generic.List<string> curInventory = new System.Collections.Generic.List<string>();
+    public float curBoost;
+    public GoActionInputType curGoActionInput;
     public bool enableWheelieBob;
     public GlobalState globalState;
     /// <summary>

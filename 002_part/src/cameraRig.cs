@@ -1,0 +1,4 @@
+public static class cameraRig
+{
+	public static float xBuffer;
+}
