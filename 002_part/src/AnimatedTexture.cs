@@ -57,6 +57,11 @@ public class AnimatedTexture : MonoBehaviour
 				rowNumber = 0;
 			}
 		}
+		
+		// Shows the current cell; texture rows count from the top, offsets from the bottom.
+		Vector2 cellSize = new Vector2(1.0f / colCount, 1.0f / rowCount);
+		this._renderer.material.SetTextureScale("_MainTex", cellSize);
+		this._renderer.material.SetTextureOffset("_MainTex", new Vector2(colNumber * cellSize.x, 1.0f - (rowNumber + 1) * cellSize.y));
 	}
 	
 	public virtual void Main () {

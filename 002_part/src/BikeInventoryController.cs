@@ -42,14 +42,14 @@ public partial class BikeInventoryController : MonoBehaviour {
 	public  bool garageIsActive = false;
 	public  StoryMap storyMap = null;
 	private  BikePrefab activeBike;
-	private  TextMesh curPriceTextMesh;
+	public  TextMesh curPriceTextMesh;
 	private  Transform curBuyButtonObject;
 	private  TextMesh curBuyButtonTextMesh;
 	private  Quaternion curRotation;
 	private  int numOfBikes;
 	private  int inventoryPos;
-	private  GameObject curPrefab;
-	private  Transform bikeInventory;
+	public  GameObject curPrefab;
+	public  Transform bikeInventory;
 	private  float nextWiggleTime;
 	private  bool spawnedUi = false;
 	private  bool inTouch;
