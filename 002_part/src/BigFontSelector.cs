@@ -12,6 +12,8 @@ public class BigFontSelector : MonoBehaviour
 	public bool createdHeirarchy;
 	
 	public bool autoAdjustScale;
+	
+	private bool appliedBigFont;
 
 	public virtual void Awake () 
 	{
@@ -24,10 +26,9 @@ public class BigFontSelector : MonoBehaviour
 			{
 				textMesh.font = bigFont;
 				
-				if (autoAdjustScale) 
+				if (autoAdjustScale && !appliedBigFont) 
 				{
-					// Runs on every call, so StartBonus calling Awake again grows the text each
-					// time.
+					// Only the first call grows the text; StartBonus calls Awake again.
 					textMesh.characterSize *= 1.5f;
 				}
 			}
@@ -39,7 +40,7 @@ public class BigFontSelector : MonoBehaviour
 			
 			// Wraps the text in a new parent with its old local transform so a scale can be set on
 			// the wrapper.
-			if (createdHeirarchy) 
+			if (createdHeirarchy && !appliedBigFont) 
 			{
 				// Requires a parent.
 				if (transform.parent.name == "LanguageDisplay") 
@@ -55,6 +56,7 @@ public class BigFontSelector : MonoBehaviour
 				transform.parent = newTransform;
 				transform.localPosition = Vector3.zero;
 			}
+			appliedBigFont = true;
 		}
 	}
 	

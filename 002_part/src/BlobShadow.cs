@@ -87,9 +87,9 @@ public class BlobShadow : MonoBehaviour
 			var yAbs = Mathf.Abs(yDist);
 			var alphaVal = (1.0f / (yAbs * this.attenuationScale));
 			var clampAlphaVal = Mathf.Clamp(alphaVal,0.0f,1.0f);
-			// shadowAlpha is never updated, so this eases from its set value toward the target
-			// rather than from the last frame.
+			// Eases from the last frame's alpha toward the target.
 			clampAlphaVal = Mathf.Lerp(this.shadowAlpha,(clampAlphaVal * this.shadowStrength),Time.deltaTime * 20.0f);
+			this.shadowAlpha = clampAlphaVal;
 			// Alpha 0 gives half size and alpha 1 full size.
 			var scaleVal = Mathf.Lerp(0.5f,1.0f,clampAlphaVal);
 			this.shadowObjectTransform.localScale = new Vector3((this.scaleXAxis ? scaleVal : 1),(this.scaleYAxis ? scaleVal : 1),scaleVal);
@@ -111,6 +111,7 @@ public class BlobShadow : MonoBehaviour
 			// last position.
 			var clampAlphaVal2 = 0.0f;
 			clampAlphaVal2 = Mathf.Lerp(this.shadowAlpha,(clampAlphaVal2 * this.shadowStrength),Time.deltaTime * 20.0f);
+			this.shadowAlpha = clampAlphaVal2;
 			var scaleVal2 = Mathf.Lerp(0.5f,1.0f,clampAlphaVal2);
 			this.shadowObjectTransform.localScale = new Vector3((this.scaleXAxis ? scaleVal2 : 1),(this.scaleYAxis ? scaleVal2 : 1),scaleVal2);
 			Color shadowColor2 = this.shadowObjectRenderer.sharedMaterial.color;

@@ -132,8 +132,6 @@ public class BonusText : MonoBehaviour
 		this.bonusStartTime = Time.time;
 		// Duration is set at start; for example 0.2 + 1 + 0.5 lasts 1.7 s.
 		this.bonusDuration = this.pulseDuration + this.stayDuration + this.fadeDuration;
-		// A 0 here sizes text to 0 if gotInitialCharScale is already set.
-		this.initialCharScale = 0.0f;
 		if(null != sound) 
 		{
 			this._audio.clip = sound;

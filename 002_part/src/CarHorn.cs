@@ -1,8 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Plays a horn clip on H or the Horn action; honkHorn is never reset, so only the first press
-/// sounds.
+/// Plays a horn clip on H or the Horn action; each press plays the next clip.
 /// </summary>
 [System.Serializable]
 public class CarHorn : MonoBehaviour 
@@ -40,9 +39,10 @@ public class CarHorn : MonoBehaviour
 			hornTime += Time.deltaTime;
 			if(hornTime >= 0.1f) 
 			{
-				// horn keeps rising every 0.1 s and is never wrapped.
-				horn++;
+				// 0.1 s after a honk the next clip is chosen and the horn can sound again.
+				horn = (horn + 1) % hornSnd.Length;
 				hornTime = 0.0f;
+				honkHorn = false;
 			}
 			
 		}

@@ -19,9 +19,11 @@ public class ConeHandler : MonoBehaviour
 	}
 	
 	public virtual void ActivateCones () {
+		this.checkConeBoundries = true;
 	}
 	
 	public virtual void DeactivateCones () {
+		this.checkConeBoundries = false;
 	}
 
 	public virtual void Update () {

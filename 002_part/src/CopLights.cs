@@ -217,8 +217,8 @@ public partial class CopLights : MonoBehaviour
 			);
 			this.redLight.GetComponent<Renderer>().material.color = redLightColor;
 			
-			// Lerp only nears 1, so this exact check may never pass and flashing may not start.
-			if (this.redLight.GetComponent<Renderer>().material.color.a == 1.0f) {
+			// Lerp only nears 1, so the fade ends once alpha is close to it.
+			if (this.redLight.GetComponent<Renderer>().material.color.a >= 0.99f) {
 				this.fadedUpAlpha = true;
 			}
 			

@@ -72,6 +72,7 @@ public class FlatTireAudio : MonoBehaviour
 	}
 
 	public virtual void StopAudio () {
+		this._audio.Stop();
 	}
 
 	public virtual void StartWarning () {
