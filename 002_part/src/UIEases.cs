@@ -46,7 +46,7 @@ public class UIEases
 	{
 		MonoBehaviour host = target.GetComponent(typeof(MonoBehaviour)) as MonoBehaviour;
 		host.StartCoroutine(EaseRoutine(ease, duration, (float t) => {
-			target.localPosition = from + (to - from) * t;
+			target.localPosition = Vector3.Lerp(from, to, t);
 		}));
 	}
 
@@ -58,7 +58,7 @@ public class UIEases
 		component.StartCoroutine(EaseRoutine(ease, duration, (float t) => {
 			foreach (Material material in component.renderer.materials)
 			{
-				material.SetColor("_TintColor", new Color(from.r + (to.r - from.r) * t, from.g + (to.g - from.g) * t, from.b + (to.b - from.b) * t, from.a + (to.a - from.a) * t));
+				material.SetColor("_TintColor", Color.Lerp(from, to, t));
 			}
 		}));
 	}

@@ -25,21 +25,15 @@ namespace UnityEngine
 		public override int GetHashCode() { return base.GetHashCode(); }
 		public override string ToString() { return name + " (" + GetType().Name + ")"; }
 
-		public static Object Instantiate(Object original) { return Instantiate(original, Vector3.zero, Quaternion.identity, false); }
-		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) { return Instantiate(original, position, rotation, true); }
-
-		static Object Instantiate(Object original, Vector3 position, Quaternion rotation, bool place)
+		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
 		{
 			GameObject source = original as GameObject ?? ((Component)original).gameObject;
 			var map = new Dictionary<Object, Object>();
 			GameObject copy = source.CloneHierarchy(null, map);
 			copy.name = source.name + "(Clone)";
 			foreach (Object o in map.Values) if (o is Component) ((Component)o).RemapReferences(map);
-			if (place)
-			{
-				copy.transform.position = position;
-				copy.transform.rotation = rotation;
-			}
+			copy.transform.position = position;
+			copy.transform.rotation = rotation;
 			copy.RunActivation();
 			return original is GameObject ? copy : map[original];
 		}
@@ -86,7 +80,6 @@ namespace UnityEngine
 			scene.Add(this);
 		}
 
-		public GameObject gameObject { get { return this; } }
 		public bool activeSelf { get { return _activeSelf; } }
 		public bool activeInHierarchy
 		{

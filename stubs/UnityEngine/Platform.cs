@@ -48,7 +48,7 @@ namespace UnityEngine
 		public static int height { get; set; } = 640;
 	}
 
-	public enum KeyCode { None = 0, Space = 32, H = 104 }
+	public enum KeyCode { None = 0, H = 104 }
 	public enum TouchPhase { Began = 0, Moved = 1, Stationary = 2, Ended = 3, Canceled = 4 }
 	public struct Touch
 	{
