@@ -6,7 +6,7 @@ using System;
 /// Inspector data for one bike in the garage; the hidden fields are filled at run time.
 /// </summary>
 [Serializable]
-public partial class BikePrefab 
+public class BikePrefab 
 {
 	public  string id = null;
 	public  BikeClass bikeClass;
