@@ -214,7 +214,7 @@ public partial class AppStore : MonoBehaviour {
 	}
 	
 	public void SpentTapPoints(string amount) {
-		int itemHash = myInstance.myProductHandler.GetProductTapPointCost("");
+		int itemHash = amount.GetHashCode();
 		StoreLocalItem(itemHash, 1);
 		myInstance.myProductHandler.RegisterLocalItem(itemHash, 1);	// Handle the item registration here so that we can abort the store even if we cannot register the item
 	}

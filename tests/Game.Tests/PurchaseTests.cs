@@ -104,9 +104,11 @@ public class PurchaseTests : SceneTest
 		SendToStore("EarnedTapPoints", "bike.chopper");
 		Assert.Contains("bike.chopper".GetHashCode(), LaneSplitterPurchases.tapjoyItems);
 
-		SendToStore("SpentTapPoints", "10");
-		Assert.Contains(0, LaneSplitterPurchases.purchasedItems);
-		Assert.Equal("0|1", PlayerPrefs.GetString("LocalItems"));
+		SendToStore("SpentTapPoints", "bike.scooter");
+		SendToStore("SpentTapPoints", "bike.racer");
+		int scooter = "bike.scooter".GetHashCode(), racer = "bike.racer".GetHashCode();
+		Assert.Equal(new HashSet<int> { scooter, racer }, LaneSplitterPurchases.purchasedItems);
+		Assert.Equal(scooter + "|1;" + racer + "|1", PlayerPrefs.GetString("LocalItems"));
 
 		SendToStore("SpendTapPointsFailed", "offline");
 		Assert.Contains("SpendTapPointsFailed _ offline", log);
