@@ -50,8 +50,8 @@ public class FlatTireAudio : MonoBehaviour
 	
 	public virtual void Update () {
 		
-		// Fading runs only while warningIsVoice is true, which both warning methods clear.
-		if(!this.warningIsVoice) {
+		// The voice warning plays as it is; the other sounds fade toward targetVolume.
+		if(this.warningIsVoice) {
 			return;
 		}
 		

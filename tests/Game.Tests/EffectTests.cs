@@ -49,6 +49,12 @@ public class EffectTests : SceneTest
 		flat.StartWarning();
 		Assert.Equal("Sound: nails on Bike", log[log.Count - 1]);
 		Assert.True(bike.audio.loop && bike.audio.isPlaying);
+		EngineLoop.Frame(0.1f);
+		Assert.Equal(0.025f, bike.audio.volume, 3);
+		EngineLoop.Frame(0.2f);
+		Assert.Equal(0.075f, bike.audio.volume, 3);
+		EngineLoop.Run(1f);
+		Assert.Equal(0.15f, bike.audio.volume);
 		flat.EndWarning();
 		Assert.Equal("Sound: flat on Bike", log[log.Count - 1]);
 		flat.PauseAudio();
