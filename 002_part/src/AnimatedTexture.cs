@@ -37,6 +37,11 @@ public class AnimatedTexture : MonoBehaviour
 	}
 	
 	public virtual void Update () {
+		// Shows the current cell; texture rows count from the top, offsets from the bottom.
+		Vector2 cellSize = new Vector2(1.0f / colCount, 1.0f / rowCount);
+		this._renderer.material.SetTextureScale("_MainTex", cellSize);
+		this._renderer.material.SetTextureOffset("_MainTex", new Vector2(colNumber * cellSize.x, 1.0f - (rowNumber + 1) * cellSize.y));
+		
 		// At fps 10, a cell changes at most every 0.1 s; fps 0 makes the wait infinite.
 		if (Time.time < (startTime + (1.0f/fps)))
 		{
@@ -57,11 +62,6 @@ public class AnimatedTexture : MonoBehaviour
 				rowNumber = 0;
 			}
 		}
-		
-		// Shows the current cell; texture rows count from the top, offsets from the bottom.
-		Vector2 cellSize = new Vector2(1.0f / colCount, 1.0f / rowCount);
-		this._renderer.material.SetTextureScale("_MainTex", cellSize);
-		this._renderer.material.SetTextureOffset("_MainTex", new Vector2(colNumber * cellSize.x, 1.0f - (rowNumber + 1) * cellSize.y));
 	}
 	
 	public virtual void Main () {

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -137,15 +138,15 @@ public class GarageTests : SceneTest
 	[Fact]
 	public void RevRestartsTheRollAnimationWhileTheGarageIsActive()
 	{
-		EngineLoop.Frame(0.11f);
 		Material material = roll.renderer.material;
 		Assert.Equal(new Vector2(0.5f, 0.5f), material.mainTextureScale);
-		Assert.Equal(new Vector2(0.5f, 0.5f), material.mainTextureOffset);
-		EngineLoop.Frame(0.11f);
-		Assert.Equal(new Vector2(0f, 0f), material.mainTextureOffset);
-		EngineLoop.Frame(0.11f);
-		EngineLoop.Frame(0.11f);
-		Assert.Equal(new Vector2(0f, 0.5f), material.mainTextureOffset);
+		var shown = new List<Vector2> { material.mainTextureOffset };
+		for (int i = 0; i < 4; i++)
+		{
+			EngineLoop.Frame(0.11f);
+			shown.Add(material.mainTextureOffset);
+		}
+		Assert.Equal(new[] { new Vector2(0f, 0.5f), new Vector2(0f, 0.5f), new Vector2(0.5f, 0.5f), new Vector2(0f, 0f), new Vector2(0.5f, 0f) }, shown);
 
 		float start = roll.startTime;
 		EngineLoop.Frame(0.01f);
