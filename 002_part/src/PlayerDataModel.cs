@@ -10,6 +10,11 @@ public class PlayerDataModel : MonoBehaviour
 
 	public bool useBigFont;
 
+	public virtual void Awake ()
+	{
+		instance = this;
+	}
+
 	public virtual bool ShouldUseBigFont ()
 	{
 		return this.useBigFont;

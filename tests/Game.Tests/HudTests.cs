@@ -200,7 +200,9 @@ public class HudTests : SceneTest
 	[Fact]
 	public void BigFontIsAppliedOncePerText()
 	{
-		PlayerDataModel.instance = Add<PlayerDataModel>(new GameObject("PlayerData"), p => p.useBigFont = true);
+		GameObject playerData = Inactive("PlayerData");
+		Add<PlayerDataModel>(playerData, p => p.useBigFont = true);
+		playerData.SetActive(true);
 		try
 		{
 			BonusText bonus = NewBonusText(new GameObject("Hud").transform);
