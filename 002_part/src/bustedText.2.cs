@@ -6,7 +6,8 @@ public partial class BustedText : MonoBehaviour
 {
 	
 	/// <summary>
-	/// Hides every child letter, then runs timed phases whose lengths are rolled at random.
+	/// Hides every child letter, then alternates timed phases whose lengths are rolled at random:
+	/// one shows a letter or two, the next shows and spins them all.
 	/// </summary>
 	IEnumerator AnimateLetters()
 	{
@@ -21,6 +22,8 @@ public partial class BustedText : MonoBehaviour
 		t = (UnityEngine.Random.value*45f);
 		float inc;
 		inc = (UnityEngine.Random.value*180f);
+		bool dance;
+		dance = true;
 		while ( t>0.1f )
 		{
 		for(i = 0;((i >= 0 && i < transform.childCount));++i)
@@ -29,8 +32,6 @@ public partial class BustedText : MonoBehaviour
 			// 360 * 3 / 2 is 540 degrees about z, the same pose as 180 degrees.
 			transform.GetChild(i).rotation = Quaternion.AngleAxis(360f*3/2, new Vector3(0, 0, 1));    
 		}
-		bool dance;
-		dance = true;
 		while ( t>0 )
 		{
 		t -= Time.deltaTime;    
@@ -77,8 +78,8 @@ public partial class BustedText : MonoBehaviour
 			if (dance)
 			{ 
 				inc = (UnityEngine.Random.value*180f);
-				t = (UnityEngine.Random.value*45f);
 			}
+			t = (UnityEngine.Random.value*45f);
 			yield return 0;
 		}
 	}

@@ -238,6 +238,9 @@ public class HudTests : SceneTest
 		Assert.Contains("Warning: Initial", log);
 		Assert.Equal(new[] { "Letter3" }, busted.transform.Cast<Transform>().Where(t => t.gameObject.activeSelf).Select(t => t.name));
 		Assert.All(busted.transform.Cast<Transform>(), t => Assert.Equal(180f, t.eulerAngles.z, 1));
+		EngineLoop.Frame(50f);
+		Frames(2);
+		Assert.All(busted.transform.Cast<Transform>(), t => Assert.True(t.gameObject.activeSelf));
 
 		text.ChangeText("BUSTED!");
 		Assert.Equal("BUSTED!", busted.GetComponent<TextMesh>().text);
