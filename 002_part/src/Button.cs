@@ -40,8 +40,8 @@ public partial class Button : MonoBehaviour
 	}
 	
 	public virtual void Start () {
-		// Starts active only if its renderer is visible.
-		gameObject.SetActive(this._renderer.isVisible);
+		// Starts enabled only if its renderer is visible.
+		this.enabled = this._renderer.isVisible;
 	}
 	
 	public virtual void OnFingerUp () {
@@ -60,11 +60,11 @@ public partial class Button : MonoBehaviour
 	public virtual void OnFingerDown () {
 		if(useScalingFX) {
 			if (reverseRadioButtonScale) {
-				// Reversed buttons use a negative scale, giving 0.3 times the base in the other
-				// direction.
+				// Reversed buttons use a negative scale, so a press shrinks it to 0.7 of the base
+				// where a plain press grows it to 1.3.
 				targetScale = -originalScale + (originalScale*0.3f);
 			} else {
-				targetScale = originalScale;
+				targetScale = originalScale + (originalScale*0.3f);
 			}
 		}
 
@@ -80,7 +80,7 @@ public partial class Button : MonoBehaviour
 			if (reverseRadioButtonScale) {
 				targetScale = -originalScale;
 			} else {
-				targetScale = originalScale + (originalScale*0.3f);
+				targetScale = originalScale;
 			}
 		}
 		currentFinger = -1;
@@ -128,21 +128,19 @@ public partial class Button : MonoBehaviour
 	}
 	
 	public virtual void OnBecameVisible () {
-		gameObject.SetActive(true);
+		this.enabled = true;
 	}
 	
 	/// <summary>
-	/// Deactivating when unseen may stop the matching visible callback from arriving.
+	/// Only the component is disabled when unseen, so the object still gets the visible callback.
 	/// </summary>
 	public virtual void OnBecameInvisible () {
-		gameObject.SetActive(false);
+		this.enabled = false;
 	}
 	
 	public virtual void OnDisable () {
-		// Disabling clears radioButton and useAudio, so they stay off after re-enabling.
-		this.radioButton = false;
-		
-		this.useAudio = false;
+		// A finger that was down is let go; the button's settings stay.
+		this.currentFinger = -1;
 	}
 	
 	public virtual void Main () {

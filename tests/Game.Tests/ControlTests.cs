@@ -23,12 +23,12 @@ public class ControlTests : SceneTest
 		Assert.True(go.activeSelf);
 
 		go.SendMessage("OnFingerDown");
-		go.SendMessage("OnFingerOut");
 		Frames(30);
 		Assert.Equal(1.3f, go.transform.localScale.x, 2);
-		go.SendMessage("OnFingerUp");
+		go.SendMessage("OnFingerOut");
 		Frames(30);
 		Assert.Equal(1f, go.transform.localScale.x, 2);
+		go.SendMessage("OnFingerUp");
 		Assert.Equal(new[] { "Sound: down on Button", "Sound: up on Button" }, log.ToArray());
 
 		go.SendMessage("OnRadioSelect");
@@ -41,8 +41,13 @@ public class ControlTests : SceneTest
 
 		button.renderer.enabled = false;
 		go.SendMessage("OnBecameInvisible");
-		Assert.False(go.activeSelf);
-		Assert.False(button.useAudio);
+		Assert.False(button.enabled);
+		button.renderer.enabled = true;
+		go.SendMessage("OnBecameVisible");
+		Assert.True(button.enabled);
+		log.Clear();
+		go.SendMessage("OnFingerDown");
+		Assert.Equal(new[] { "Sound: down on Button" }, log.ToArray());
 	}
 
 	[Fact]
