@@ -60,7 +60,7 @@ public partial class CopLights : MonoBehaviour
 				yield return wait;
 				Story_CopScenario copScenario;
 				copScenario = UnityEngine.Object.FindObjectOfType(typeof(Story_CopScenario)) as Story_CopScenario;
-				if (!((this.vocalInstance == null)) || ((copScenario != null) ? this.vocalInstance.audio.isPlaying : false))
+				if (!((this.vocalInstance == null)) || ((copScenario != null && this.vocalInstance != null) ? this.vocalInstance.audio.isPlaying : false))
 				{
 					this.vocalInstance.loop = false;
 					this.vocalInstance.audio.clip = vocalToPlay;
