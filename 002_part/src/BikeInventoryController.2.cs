@@ -96,12 +96,11 @@ public partial class BikeInventoryController : MonoBehaviour
 			val = Mathf.Lerp(start, end, t);
 			while ( t < duration )
 			{
-				int[] wantedCase;
+				float[] wantedCase;
 				wantedCase = this.serverPing;
 				for ( int i = 0; i < wantedCase.Length; i++ )
 				{
-					int x = wantedCase[i];
-					this.serverPing[x] = ((int)Mathf.Lerp(val, end, 0f)); 
+					this.serverPing[i] = Mathf.Lerp(val, end, 0f); 
 				}
 				yield return 0;
 				delta = Mathf.Min(Time.deltaTime, 0.05f);
@@ -117,14 +116,13 @@ public partial class BikeInventoryController : MonoBehaviour
 					val = Mathf.Lerp(start, end, t * invDurarion);
 				}
 			}
-			int[] finalCase;
+			float[] finalCase;
 			finalCase = this.serverPing;
-			// After the loop, every indexed entry is written with end cast to int, so the last
-			// value does not depend on frame timing.
+			// After the loop, every entry is written with end, so the last value does not depend
+			// on frame timing.
 			for ( int j = 0; j < finalCase.Length; j++ )
 			{
-				int index = finalCase[j];
-				this.serverPing[index] = ((int)end); 
+				this.serverPing[j] = end; 
 			}
 			yield break;
 	}

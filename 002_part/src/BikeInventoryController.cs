@@ -62,7 +62,7 @@ public partial class BikeInventoryController : MonoBehaviour {
 	public  TextMesh priceLabel = null;
 	public  TextMesh buyText = null;
 	public  GameObject[] inventoryButtons = null;
-	public  int[] serverPing = null;
+	public  float[] serverPing = null;
 	public  string[] purchaseURLs = null;
 	
 	public virtual void Update () 
