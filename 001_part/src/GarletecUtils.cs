@@ -23,11 +23,12 @@ public static class GarletecUtils {
 		}
 	}
 
-	public static void CopyTransformHeirarchy(Transform sourceTransformRoot, Transform destTransformRoot) {
+	public static void CopyTransformHeirarchy(Transform sourceTransformRoot, Transform destTransformRoot, Transform destParentTransform = null) {
 		if(destTransformRoot == null) {
 			#if UNITY_EDITOR
 				destTransformRoot = (Transform)GameObject.Instantiate(sourceTransformRoot);
 				destTransformRoot.name = sourceTransformRoot.name;
+				destTransformRoot.parent = destParentTransform;
 				destTransformRoot.localPosition = sourceTransformRoot.localPosition;
 				destTransformRoot.localRotation = sourceTransformRoot.localRotation;
 				destTransformRoot.localScale = sourceTransformRoot.localScale;
@@ -44,7 +45,7 @@ public static class GarletecUtils {
 			for(int i=0; i<sourceTransformRoot.childCount; i++) {
 				Transform sourceChildTransform = sourceTransformRoot.GetChild(i);
 				Transform destChildTransform = destTransformRoot.Find(sourceChildTransform.name);
-				GarletecUtils.CopyTransformHeirarchy(sourceChildTransform, destChildTransform);
+				GarletecUtils.CopyTransformHeirarchy(sourceChildTransform, destChildTransform, destTransformRoot);
 			}
 		#endif
 	}
