@@ -24,6 +24,7 @@ public static class FAADNetwork {
 
 	public static bool optedIn {
 		set {
+			_optedIn = value;
 		}
 	}
 		
@@ -34,12 +35,14 @@ public static class FAADNetwork {
 	}
 
 	public static void DisplayLandscapeAds(bool displayOnlyWhenAdsAvailable, bool displayOnlyWhenOptedIn) {
+		if(displayOnlyWhenOptedIn && !_optedIn) return;
 #if UNITY_IPHONE && COMPILE_FAAD_CODE
 		FAAD_DisplayLandscapeAds(displayOnlyWhenAdsAvailable);
 #endif
 	}
 	
 	public static void DisplayPortraitAds(bool displayOnlyWhenAdsAvailable, bool displayOnlyWhenOptedIn) {
+		if(displayOnlyWhenOptedIn && !_optedIn) return;
 #if UNITY_IPHONE && COMPILE_FAAD_CODE
 		FAAD_DisplayPortraitAds(displayOnlyWhenAdsAvailable);
 #endif
