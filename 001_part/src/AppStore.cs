@@ -276,7 +276,7 @@ public partial class AppStore : MonoBehaviour {
 	////////////////////////////////////////////////////////////////////////////////////
 	
 	public static void InitWithProductHandler(string componentName) {
-		myInstance = ((GameObject)Instantiate(new GameObject("AppStore"), Vector3.zero, Quaternion.identity)).AddComponent<AppStore>();
+		myInstance = new GameObject("AppStore").AddComponent<AppStore>();
 		MonoBehaviour handler = GameObject.Find("Game").GetComponent(componentName) as MonoBehaviour;
 		
 		if(myInstance == null) Debug.LogError("The system \""+myInstance+"\" is not registered as a component.");

@@ -14,8 +14,8 @@ public class CsvReader {
 	
 	public CsvReader (TextAsset textFile) {
 		this.textFile = textFile;
-		this.name = textFile.name;
-		reader = new StringReader(textFile.text);
+		this.name = textFile != null ? textFile.name : null;
+		if(textFile != null && textFile.text != null) reader = new StringReader(textFile.text);
 		
 		if(reader == null) {
 			Debug.Log("Did not load csv: "+name+"");

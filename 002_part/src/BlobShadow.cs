@@ -93,10 +93,9 @@ public class BlobShadow : MonoBehaviour
 			// Alpha 0 gives half size and alpha 1 full size.
 			var scaleVal = Mathf.Lerp(0.5f,1.0f,clampAlphaVal);
 			this.shadowObjectTransform.localScale = new Vector3((this.scaleXAxis ? scaleVal : 1),(this.scaleYAxis ? scaleVal : 1),scaleVal);
-			Color shadowColor = this.shadowObjectRenderer.sharedMaterial.color;
+			Color shadowColor = this.shadowObjectRenderer.material.color;
 			shadowColor.a = clampAlphaVal;
-			// Writing sharedMaterial changes every shadow using that material, not just this one.
-			this.shadowObjectRenderer.sharedMaterial.color = shadowColor;
+			this.shadowObjectRenderer.material.color = shadowColor;
 			
 			this.shadowObject.transform.rotation = hit.transform.rotation;
 			Vector3 shadowPosition = this.shadowObject.transform.position;
@@ -114,9 +113,9 @@ public class BlobShadow : MonoBehaviour
 			this.shadowAlpha = clampAlphaVal2;
 			var scaleVal2 = Mathf.Lerp(0.5f,1.0f,clampAlphaVal2);
 			this.shadowObjectTransform.localScale = new Vector3((this.scaleXAxis ? scaleVal2 : 1),(this.scaleYAxis ? scaleVal2 : 1),scaleVal2);
-			Color shadowColor2 = this.shadowObjectRenderer.sharedMaterial.color;
+			Color shadowColor2 = this.shadowObjectRenderer.material.color;
 			shadowColor2.a = clampAlphaVal2;
-			this.shadowObjectRenderer.sharedMaterial.color = shadowColor2;
+			this.shadowObjectRenderer.material.color = shadowColor2;
 		}
 	}
 	

@@ -24,6 +24,7 @@ public partial class Countdown : MonoBehaviour
 	
 	public virtual void StopCountdown () {
 		// Skips the countdown and puts the player straight into driving.
+		this.StopAllCoroutines();
 		this.playerScript.gameState = PlayerGameState.Driving;
 	}
 	

@@ -25,7 +25,7 @@ public partial class SelectScreenAnimation : MonoBehaviour
 				// +mag.
 				posChange =  Mathf.Sin( Time.time * self.amplitude ) * self.mag;
 				Vector3 newPos;
-				if (vertical)
+				if (!vertical)
 				{
 					newPos = new Vector3(posChange, self._transform.localPosition.y, self._transform.localPosition.z);
 				}

@@ -84,12 +84,12 @@ public class EffectTests : SceneTest
 		Frames(10);
 		Transform blob = rider.transform.GetChild(0);
 		Assert.Equal(0f, blob.position.y, 3);
-		Assert.Equal(0.5f, shadowMaterial.color.a, 2);
+		Assert.Equal(0.5f, blob.renderer.material.color.a, 2);
 		Assert.Equal(0.75f, blob.localScale.z, 2);
 
 		ground.collider.enabled = false;
 		Frames(10);
-		Assert.Equal(0f, shadowMaterial.color.a, 2);
+		Assert.Equal(0f, blob.renderer.material.color.a, 2);
 		Assert.Equal(0.5f, blob.localScale.z, 2);
 	}
 

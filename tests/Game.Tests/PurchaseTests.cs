@@ -28,7 +28,7 @@ public class PurchaseTests : SceneTest
 
 	static void SendToStore(string message, string value = null)
 	{
-		GameObject.Find("AppStore(Clone)").SendMessage(message, value);
+		GameObject.Find("AppStore").SendMessage(message, value);
 	}
 
 	[Fact]
