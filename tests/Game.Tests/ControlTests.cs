@@ -20,7 +20,7 @@ public class ControlTests : SceneTest
 		});
 		go.SetActive(true);
 		Frames(1);
-		Assert.True(go.activeSelf);
+		Assert.True(button.enabled);
 
 		go.SendMessage("OnFingerDown");
 		Frames(30);
