@@ -80,11 +80,10 @@ public static class GarletecUtils {
 
 	public static IEnumerator Shake_UI(Transform tr, float duration = 0.75f, float amt = 0.2f, float speed = 35) {
 		float _amt = amt;
-		float _speed = speed;
 		Vector3 origPos = tr.localPosition;
 		Vector3 destPos = tr.localPosition;
 		while(duration > 0) {
-			destPos = new Vector3(origPos.x + Mathf.Sin(_speed * duration)*_amt, origPos.y, origPos.z);
+			destPos = new Vector3(origPos.x + Mathf.Sin(speed * duration)*_amt, origPos.y, origPos.z);
 			tr.localPosition = Vector3.Lerp(tr.localPosition, destPos, Time.deltaTime * 15);
 			
 			duration -= Time.smoothDeltaTime;
@@ -98,18 +97,17 @@ public static class GarletecUtils {
 
 	public static IEnumerator Shake_3D(Transform tr, float duration = 0.75f, float amt = 30, float speed = 15) {
 		float _amt = amt;
-		float _speed = speed;
-		Vector3 origPos = tr.localEulerAngles;
-		Vector3 destPos = tr.localEulerAngles;
+		Vector3 origAngles = tr.localEulerAngles;
+		Vector3 destAngles = tr.localEulerAngles;
 		while(duration > 0) {
-			destPos = new Vector3(origPos.x, origPos.y, origPos.z + Mathf.Sin(_speed * duration)*_amt);
-			tr.localRotation = Quaternion.Lerp(tr.localRotation, Quaternion.Euler(destPos), Time.deltaTime * 15);
+			destAngles = new Vector3(origAngles.x, origAngles.y, origAngles.z + Mathf.Sin(speed * duration)*_amt);
+			tr.localRotation = Quaternion.Lerp(tr.localRotation, Quaternion.Euler(destAngles), Time.deltaTime * 15);
 			
 			duration -= Time.smoothDeltaTime;
 			_amt = amt * (duration / 0.75f);
 			yield return null;
 		}
 		
-		tr.localRotation = Quaternion.Euler(origPos);
+		tr.localRotation = Quaternion.Euler(origAngles);
 	}
 }
