@@ -10,9 +10,7 @@ public partial class AchievementUI : MonoBehaviour
 	
 	IEnumerator ShowAchievementDelayed( AchievementDesc achievement )
 	{
-			WaitForSeconds wait;
-			wait = new WaitForSeconds( 0.3f );
-			yield return wait;
+			yield return new WaitForSeconds( 0.3f );
 			yield return 0;
 	}
 	
@@ -20,9 +18,7 @@ public partial class AchievementUI : MonoBehaviour
 	{
 			// Hiding is requested before the 0.3 s wait, not after it.
 			AchievementManager.getInstance().HideAchievements();
-			WaitForSeconds wait;
-			wait = new WaitForSeconds( 0.3f );
-			yield return wait;
+			yield return new WaitForSeconds( 0.3f );
 			yield return 0;
 	}
 	

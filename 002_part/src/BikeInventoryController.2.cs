@@ -11,22 +11,16 @@ public partial class BikeInventoryController : MonoBehaviour
 	/// </summary>
 	IEnumerator WaitOneSecond()
 	{
-			WaitForSeconds wait;
-			wait = new WaitForSeconds( 1f );
-			yield return wait;
+			yield return new WaitForSeconds( 1f );
 			yield return 0;
 	}
 	
 	IEnumerator WaitForFrame()
 	{
-			WaitForSeconds wait;
 			// Even a 0.001 s WaitForSeconds lasts at least until a later frame. The end-of-frame
 			// wait then adds more, so at least two frame boundaries pass.
-			wait = new WaitForSeconds( 0.001f );
-			yield return wait;
-			WaitForEndOfFrame frameEnd;
-			frameEnd = new WaitForEndOfFrame();
-			yield return frameEnd;
+			yield return new WaitForSeconds( 0.001f );
+			yield return new WaitForEndOfFrame();
 			yield return 0;
 	}
 	
@@ -41,8 +35,7 @@ public partial class BikeInventoryController : MonoBehaviour
 			this.nameLabel.text = name;
 			this.priceLabel.text = price + " coins";
 			this.buyText.text = "";
-			int i;
-			i = 0;
+			int i = 0;
 			// The inventory buttons stay hidden while the buy button is showing.
 			while ( i < this.inventoryButtons.Length )
 			{
@@ -82,23 +75,17 @@ public partial class BikeInventoryController : MonoBehaviour
 					end = 0f;
 				}
 			}
-			float invDurarion;
 			// With duration at or below zero the loop never runs, and only the final write of end
 			// happens.
-			invDurarion = 1f / duration;
-			float delta;
+			float invDuration = 1f / duration;
 			// Each step is capped at 0.05 s, so a 0.2 s frame hitch advances t by only 0.05 and
 			// the fade is not skipped.
-			delta = Mathf.Min(Time.deltaTime, 0.05f);
-			float t;
-			t = 0f;
-			float val;
-			val = Mathf.Lerp(start, end, t);
+			float delta = Mathf.Min(Time.deltaTime, 0.05f);
+			float t = 0f;
+			float val = Mathf.Lerp(start, end, t);
 			while ( t < duration )
 			{
-				float[] wantedCase;
-				wantedCase = this.serverPing;
-				for ( int i = 0; i < wantedCase.Length; i++ )
+				for ( int i = 0; i < this.serverPing.Length; i++ )
 				{
 					this.serverPing[i] = Mathf.Lerp(val, end, 0f); 
 				}
@@ -109,18 +96,16 @@ public partial class BikeInventoryController : MonoBehaviour
 				{
 					// SmoothStep eases both ends. At a quarter of the duration it gives 0.15625,
 					// where the linear form gives 0.25.
-					val = Mathf.Lerp(start, end, Mathf.SmoothStep(0f, 1f, t * invDurarion));
+					val = Mathf.Lerp(start, end, Mathf.SmoothStep(0f, 1f, t * invDuration));
 				}
 				else
 				{
-					val = Mathf.Lerp(start, end, t * invDurarion);
+					val = Mathf.Lerp(start, end, t * invDuration);
 				}
 			}
-			float[] finalCase;
-			finalCase = this.serverPing;
 			// After the loop, every entry is written with end, so the last value does not depend
 			// on frame timing.
-			for ( int j = 0; j < finalCase.Length; j++ )
+			for ( int j = 0; j < this.serverPing.Length; j++ )
 			{
 				this.serverPing[j] = end; 
 			}

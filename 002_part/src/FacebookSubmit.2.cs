@@ -10,17 +10,13 @@ public partial class FacebookSubmit : MonoBehaviour
 	/// </summary>
 	IEnumerator WaitShort()
 	{
-			WaitForSeconds wait;
-			wait = new WaitForSeconds( 1.3f );
-			yield return wait;
+			yield return new WaitForSeconds( 1.3f );
 			yield break;
 	}
 	
 	IEnumerator WaitLong()
 	{
-			WaitForSeconds wait;
-			wait = new WaitForSeconds( 1.5f );
-			yield return wait;
+			yield return new WaitForSeconds( 1.5f );
 			yield break;
 	}
 	

@@ -10,18 +10,14 @@ public partial class Menu : MonoBehaviour
 	/// </summary>
 	IEnumerator DestroyAfterDelay()
 	{
-			WaitForSeconds wait;
-			wait = new WaitForSeconds( 30f );
-			yield return wait;
+			yield return new WaitForSeconds( 30f );
 			Destroy( gameObject );
 			yield break;
 	}
 	
 	IEnumerator ShortDelay()
 	{
-			WaitForSeconds wait;
-			wait = new WaitForSeconds( 0.05f );
-			yield return wait;
+			yield return new WaitForSeconds( 0.05f );
 			yield return 0;
 	}
 	

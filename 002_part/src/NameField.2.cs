@@ -10,17 +10,13 @@ public partial class NameField : MonoBehaviour
 	/// </summary>
 	IEnumerator WaitOneSecond()
 	{
-			WaitForSeconds wait;
-			wait = new WaitForSeconds( 1f );
-			yield return wait;
+			yield return new WaitForSeconds( 1f );
 			yield return 0;
 	}
 	
 	IEnumerator WaitHalfSecond()
 	{
-			WaitForSeconds wait;
-			wait = new WaitForSeconds( 0.5f );
-			yield return wait;
+			yield return new WaitForSeconds( 0.5f );
 			yield break;
 	}
 	

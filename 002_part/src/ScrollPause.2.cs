@@ -11,14 +11,10 @@ public partial class ScrollPause : MonoBehaviour
 	/// </summary>
 	IEnumerator Scroll( float start , float end , float duration , bool smooth )
 	{
-			float invDurarion;
-			invDurarion = 1f / duration;
-			float delta;
-			delta = Mathf.Min(Time.deltaTime, 0.05f);
-			float t;
-			t = 0f;
-			float val;
-			val = Mathf.Lerp(start, end, t);
+			float invDuration = 1f / duration;
+			float delta = Mathf.Min(Time.deltaTime, 0.05f);
+			float t = 0f;
+			float val = Mathf.Lerp(start, end, t);
 			while ( t < duration )
 			{
 				yield return 0;
@@ -26,11 +22,11 @@ public partial class ScrollPause : MonoBehaviour
 				t = Mathf.MoveTowards(t, duration, delta);
 				if (smooth)
 				{
-					val = Mathf.Lerp(start, end, Mathf.SmoothStep(0f, 1f, t * invDurarion));
+					val = Mathf.Lerp(start, end, Mathf.SmoothStep(0f, 1f, t * invDuration));
 				}
 				else
 				{
-					val = Mathf.Lerp(start, end, t * invDurarion);
+					val = Mathf.Lerp(start, end, t * invDuration);
 				}
 			}
 			yield break;

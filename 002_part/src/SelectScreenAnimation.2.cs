@@ -7,35 +7,32 @@ public partial class SelectScreenAnimation : MonoBehaviour
 	
 	IEnumerator Animate()
 	{
-			SelectScreenAnimation self;
-			self = this;
 			// Both eases last 0.9 s; topFront picks the exponential ease instead of the bounce.
 			if(!topFront)
-				UIEases.EaseFromTo(self._transform,
+				UIEases.EaseFromTo(this._transform,
 				elemFrom, elemTo,
 				UIEases.easeOutBounce , 0.9f);
 			else
-				UIEases.EaseFromTo(self._transform,
+				UIEases.EaseFromTo(this._transform,
 				elemFrom, elemTo,
 				UIEases.easeOutExpo , 0.9f);
-			while ( !self.exited )
+			while ( !this.exited )
 			{
-				float posChange;
 				// amplitude sets the rate and mag the reach, so the offset swings between -mag and
 				// +mag.
-				posChange =  Mathf.Sin( Time.time * self.amplitude ) * self.mag;
+				float posChange = Mathf.Sin( Time.time * this.amplitude ) * this.mag;
 				Vector3 newPos;
 				if (!vertical)
 				{
-					newPos = new Vector3(posChange, self._transform.localPosition.y, self._transform.localPosition.z);
+					newPos = new Vector3(posChange, this._transform.localPosition.y, this._transform.localPosition.z);
 				}
 				else
 				{
-					newPos = new Vector3(self._transform.localPosition.x, posChange, self._transform.localPosition.z);
+					newPos = new Vector3(this._transform.localPosition.x, posChange, this._transform.localPosition.z);
 				}
 				// The position is set outright each frame rather than added, so the element
 				// oscillates around zero on one axis until exited is set.
-				self._transform.localPosition = newPos;
+				this._transform.localPosition = newPos;
 				yield return 0;
 			}
 			yield break;

@@ -7,12 +7,10 @@ public partial class ShockIcon : MonoBehaviour
 	
 	IEnumerator Shock()
 	{
-			float[] originalValue;
 			// The current speed is stored before amplitude changes so it can be restored at the
 			// end.
-			originalValue = new float[]{(((Mathf.PI*2)) / this.amplitude)};
-			float timeLimit;
-			timeLimit = 2.3f;
+			float originalSpeed = (Mathf.PI*2) / this.amplitude;
+			float timeLimit = 2.3f;
 			// Amplitude grows 4.1 per frame and stops past 35 or after 2.3 s. From zero that takes
 			// nine frames.
 			while ( ((this.amplitude < 35f) && (timeLimit > 0f)) )
@@ -29,7 +27,7 @@ public partial class ShockIcon : MonoBehaviour
 			{
 				yield return 0;
 			}
-			this.shockSpeed = originalValue[0];
+			this.shockSpeed = originalSpeed;
 			this.amplitude = 0.0f;
 			yield break;
 	}

@@ -11,22 +11,18 @@ public partial class BustedText : MonoBehaviour
 	/// </summary>
 	IEnumerator AnimateLetters()
 	{
-		int i;
-		for(i = 0;((i >= 0 && i < transform.childCount));++i)
+		for(int i = 0; i < transform.childCount; ++i)
 		{
 			transform.GetChild(i).gameObject.SetActive(false);
 		}
 		Debug.LogWarning("Initial");
-		float t;
 		// Random.value lies in 0..1, so t is 0 to 45 seconds and inc is 0 to 180 degrees.
-		t = (UnityEngine.Random.value*45f);
-		float inc;
-		inc = (UnityEngine.Random.value*180f);
-		bool dance;
-		dance = true;
+		float t = (UnityEngine.Random.value*45f);
+		float inc = (UnityEngine.Random.value*180f);
+		bool dance = true;
 		while ( t>0.1f )
 		{
-		for(i = 0;((i >= 0 && i < transform.childCount));++i)
+		for(int i = 0; i < transform.childCount; ++i)
 		{
 			transform.GetChild(i).gameObject.SetActive(false);
 			// 360 * 3 / 2 is 540 degrees about z, the same pose as 180 degrees.
@@ -35,27 +31,24 @@ public partial class BustedText : MonoBehaviour
 		while ( t>0 )
 		{
 		t -= Time.deltaTime;    
-			int i2;
-			for(i2 = 0;((i2 >= 0 && i2 < transform.childCount));++i2)
+			for(int i = 0; i < transform.childCount; ++i)
 			{
 				if(!dance)
 				{
-					transform.GetChild(i2).gameObject.SetActive(true);
-					Vector3 angles;
-					angles = transform.GetChild(i2).eulerAngles;
-					transform.GetChild(i2).eulerAngles = new Vector3(angles.x, angles.y, angles.z - inc);
+					transform.GetChild(i).gameObject.SetActive(true);
+					Vector3 angles = transform.GetChild(i).eulerAngles;
+					transform.GetChild(i).eulerAngles = new Vector3(angles.x, angles.y, angles.z - inc);
 				}
 				else
 				{
 					if (t>0.1f)
 					{
-						int f1;
-						// The cast covers only the count, so this is integer two-thirds, e.g. 9
-						// letters give 6 and 7 letters give 4.
-						f1 = (int)((float)transform.childCount)*2/3;
-						if(i2 == f1-1)
+						// Integer two-thirds of the letters, e.g. 9 letters give 6 and 7 letters
+						// give 4.
+						int twoThirds = transform.childCount*2/3;
+						if(i == twoThirds-1)
 						{
-							transform.GetChild(i2).gameObject.SetActive(true);
+							transform.GetChild(i).gameObject.SetActive(true);
 						}
 						else
 						{
@@ -63,9 +56,9 @@ public partial class BustedText : MonoBehaviour
 							// three.
 							if ((int)UnityEngine.Time.timeSinceLevelLoad%3==1)
 							{
-								if(i2 == f1+1)
+								if(i == twoThirds+1)
 								{
-									transform.GetChild(i2).gameObject.SetActive(true);
+									transform.GetChild(i).gameObject.SetActive(true);
 								}
 							}
 						}

@@ -11,40 +11,31 @@ public partial class CopLights : MonoBehaviour
 	/// </summary>
 	IEnumerator FlashTurnLights()
 	{
-			WaitForSeconds firstWait;
-			firstWait = new WaitForSeconds( this.delay );
-			yield return firstWait;
+			yield return new WaitForSeconds( this.delay );
 			this.lastActive = "turnLeft";
-			WaitForSeconds secondWait;
-			secondWait = new WaitForSeconds( this.delay );
-			yield return secondWait;
+			yield return new WaitForSeconds( this.delay );
 			this.lastActive = "turnRight";
 			yield return 0;
 	}
 	
 	IEnumerator FlashWhite()
 	{
-			WaitForSeconds wait;
-			wait = new WaitForSeconds( this.whiteDelay );
-			yield return wait;
+			yield return new WaitForSeconds( this.whiteDelay );
 			this.lastActive = "white";
 			yield return 0;
 	}
 	
 	IEnumerator FadeLights()
 	{
-			WaitForSeconds wait;
-			wait = new WaitForSeconds( this.fadeDelay );
-			yield return wait;
+			yield return new WaitForSeconds( this.fadeDelay );
 			yield break;
 	}
 	
 	IEnumerator PlayVocal()
 	{
-			AudioClip vocalToPlay;
 			// The integer overload of Random.Range excludes its maximum, so the index stays in
 			// range. vocalsVersions must not be empty.
-			vocalToPlay = this.vocalsVersions[(int)UnityEngine.Random.Range(0, this.vocalsVersions.Length)];
+			AudioClip vocalToPlay = this.vocalsVersions[UnityEngine.Random.Range(0, this.vocalsVersions.Length)];
 			// The clip is picked first, but nothing plays until the game is unpaused.
 			while ( gs.isPaused )
 			{
@@ -54,13 +45,10 @@ public partial class CopLights : MonoBehaviour
 			// within its first 64 samples.
 			if ((((this.vocalInstance == null) || !this.vocalInstance.audio.isPlaying) || this.vocalInstance.audio.timeSamples <= 64))
 			{
-				WaitForSeconds wait;
-				wait = new WaitForSeconds( 0.0f );
 				// A zero-length wait still defers the rest to a later frame.
-				yield return wait;
-				Story_CopScenario copScenario;
-				copScenario = UnityEngine.Object.FindObjectOfType(typeof(Story_CopScenario)) as Story_CopScenario;
-				if (!((this.vocalInstance == null)) || ((copScenario != null && this.vocalInstance != null) ? this.vocalInstance.audio.isPlaying : false))
+				yield return new WaitForSeconds( 0.0f );
+				Story_CopScenario copScenario = UnityEngine.Object.FindObjectOfType(typeof(Story_CopScenario)) as Story_CopScenario;
+				if (this.vocalInstance != null || ((copScenario != null && this.vocalInstance != null) ? this.vocalInstance.audio.isPlaying : false))
 				{
 					this.vocalInstance.loop = false;
 					this.vocalInstance.audio.clip = vocalToPlay;
@@ -93,9 +81,7 @@ public partial class CopLights : MonoBehaviour
 	/// </summary>
 	IEnumerator ClearVocalInstance()
 	{
-			WaitForSeconds wait;
-			wait = new WaitForSeconds( 0.2f );
-			yield return wait;
+			yield return new WaitForSeconds( 0.2f );
 			this.vocalInstance = null;
 			yield return 0;
 	}

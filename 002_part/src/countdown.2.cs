@@ -7,10 +7,8 @@ public partial class Countdown : MonoBehaviour
 	
 	IEnumerator CountdownRoutine( bool quickCountdown )
 	{
-			Countdown self;
-			self = this;
 			// The countdown does not begin while the game is paused.
-			while ( self.gs.isPaused )
+			while ( this.gs.isPaused )
 			{
 				yield return 0;
 			}
@@ -19,17 +17,15 @@ public partial class Countdown : MonoBehaviour
 				Debug.LogError("QUICK COUNT");
 				// gameSpeed rises by 1 per second, so going from 0 to 1 takes about a second.
 				// Otherwise there is a fixed 0.75 s wait.
-				while ( self.gameSpeed < 1.0f )
+				while ( this.gameSpeed < 1.0f )
 				{
-					self.gameSpeed += Time.deltaTime * 1.0f;
+					this.gameSpeed += Time.deltaTime * 1.0f;
 					yield return 0;
 				}
 			}
 			else
 			{
-				WaitForSeconds wait;
-				wait = new WaitForSeconds( 0.75f );
-				yield return wait;
+				yield return new WaitForSeconds( 0.75f );
 			}
 			yield break;
 	}

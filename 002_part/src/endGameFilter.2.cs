@@ -7,8 +7,7 @@ public partial class EndGameFilter : MonoBehaviour
 	
 	IEnumerator FadeIn()
 	{
-			Transform _transform;
-			_transform = this.transform;
+			Transform _transform = this.transform;
 			Color color;
 			Color tempColor;
 			// Alpha rises by 0.7 per second until it reaches 0.75, about 1.07 s from zero. The

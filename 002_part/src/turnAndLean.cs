@@ -60,10 +60,8 @@ public class turnAndLean : MonoBehaviour
 	/// </summary>
 	IEnumerator DelayedPitchShift()
 	{
-			WaitForSeconds wait;
-			wait = new WaitForSeconds( 1f );
-			yield return wait;
-			if (( this.startPitchShift ))
+			yield return new WaitForSeconds( 1f );
+			if (this.startPitchShift)
 			{
 				this.enablePitchShift = true;
 			}
