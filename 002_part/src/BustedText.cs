@@ -10,7 +10,7 @@ public partial class BustedText : MonoBehaviour
 
 	public virtual void Awake () {
 		this._transform = this.transform;
-		this.textMesh = GetComponent<TextMesh>() as TextMesh;
+		this.textMesh = GetComponent<TextMesh>();
 		// Starts hidden; enabling it later triggers the spin-in.
 		this.gameObject.SetActive(false);
 	}

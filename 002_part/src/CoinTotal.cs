@@ -7,14 +7,14 @@ public class CoinTotal : MonoBehaviour
     
     public virtual void Awake () {
         // Stays null when the scene has no CoinCount object.
-        curTextMesh = GameObject.Find("CoinCount")  == null ? null : (GameObject.Find("CoinCount").GetComponent<TextMesh>() as TextMesh);
+        curTextMesh = GameObject.Find("CoinCount")  == null ? null : GameObject.Find("CoinCount").GetComponent<TextMesh>();
 	}
 	
 	/// <summary>
 	/// Looks the text up again each time, since CoinCount may appear after Awake.
 	/// </summary>
 	public virtual void RefreshCoinAmount () {
-        curTextMesh = GameObject.Find("CoinCount")  == null ? null : (GameObject.Find("CoinCount").GetComponent<TextMesh>() as TextMesh);
+        curTextMesh = GameObject.Find("CoinCount")  == null ? null : GameObject.Find("CoinCount").GetComponent<TextMesh>();
         
         if (curTextMesh != null) {
             curTextMesh.text = PlayerBikeController.GetCurrentCoinTotal().ToString();

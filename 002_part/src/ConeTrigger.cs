@@ -8,7 +8,7 @@ public class ConeTrigger : MonoBehaviour {
 	
 	public virtual void Awake () {
 		// Requires a ConeHandler on the parent.
-		coneHandler = transform.parent.GetComponent<ConeHandler>() as ConeHandler;
+		coneHandler = transform.parent.GetComponent<ConeHandler>();
 	}
 	
 	public virtual void OnTriggerEnter () {
