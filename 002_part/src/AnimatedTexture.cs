@@ -24,7 +24,7 @@ public class AnimatedTexture : MonoBehaviour
 	public bool deactivateAtEnd = true;
 	
 	public virtual void Awake () {
-		this._renderer = (this.renderer as Renderer);
+		this._renderer = this.renderer;
 		// Clamp keeps frame edges from bleeding in from the opposite side of the texture.
 		this.renderer.material.mainTexture.wrapMode = TextureWrapMode.Clamp;
 	}

@@ -34,7 +34,7 @@ public class BlobShadow : MonoBehaviour
 	
 	public virtual void Awake () {
 		this._transform = this.transform;
-		this._renderer = (this.renderer as Renderer);
+		this._renderer = this.renderer;
 		if(this.shadowPrefab != null) {
 			this.SetupShadowObject();
 		}
@@ -108,14 +108,14 @@ public class BlobShadow : MonoBehaviour
 		{
 			// With no ground hit the shadow fades toward 0 and shrinks to half size, keeping its
 			// last position.
-			var clampAlphaVal2 = 0.0f;
-			clampAlphaVal2 = Mathf.Lerp(this.shadowAlpha,(clampAlphaVal2 * this.shadowStrength),Time.deltaTime * 20.0f);
-			this.shadowAlpha = clampAlphaVal2;
-			var scaleVal2 = Mathf.Lerp(0.5f,1.0f,clampAlphaVal2);
-			this.shadowObjectTransform.localScale = new Vector3((this.scaleXAxis ? scaleVal2 : 1),(this.scaleYAxis ? scaleVal2 : 1),scaleVal2);
-			Color shadowColor2 = this.shadowObjectRenderer.material.color;
-			shadowColor2.a = clampAlphaVal2;
-			this.shadowObjectRenderer.material.color = shadowColor2;
+			var clampAlphaVal = 0.0f;
+			clampAlphaVal = Mathf.Lerp(this.shadowAlpha,(clampAlphaVal * this.shadowStrength),Time.deltaTime * 20.0f);
+			this.shadowAlpha = clampAlphaVal;
+			var scaleVal = Mathf.Lerp(0.5f,1.0f,clampAlphaVal);
+			this.shadowObjectTransform.localScale = new Vector3((this.scaleXAxis ? scaleVal : 1),(this.scaleYAxis ? scaleVal : 1),scaleVal);
+			Color shadowColor = this.shadowObjectRenderer.material.color;
+			shadowColor.a = clampAlphaVal;
+			this.shadowObjectRenderer.material.color = shadowColor;
 		}
 	}
 	

@@ -17,7 +17,7 @@ public class BonusText : MonoBehaviour
 
 	public int style = 0;
 	
-	private string noText;
+	private string bonusText;
 	public BigFontSelector bigFontSelector;
 
 	[HideInInspector]
@@ -33,7 +33,7 @@ public class BonusText : MonoBehaviour
 		this.textMesh = (GetComponent(typeof(TextMesh)) as TextMesh);
 		this._transform = this.transform;
 
-		this._renderer = (this.renderer as Renderer);
+		this._renderer = this.renderer;
 	}
 
 	public virtual void AdjustTextScale (float scale) 
@@ -68,7 +68,6 @@ public class BonusText : MonoBehaviour
 		}
 		
 		var dt = Time.time - this.bonusStartTime;
-		var ct = this.bonusDuration - dt;
 		
 		if(dt > this.pulseDuration) 
 		{
@@ -100,7 +99,7 @@ public class BonusText : MonoBehaviour
 	
 	public virtual void StartBonus (string txt, AudioClip sound, bool changeYPos, float posY) 
 	{
-		this.noText = txt;
+		this.bonusText = txt;
 		
 		if (this.textMesh == null)
 		{

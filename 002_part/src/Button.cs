@@ -28,7 +28,7 @@ public partial class Button : MonoBehaviour
 
 	public virtual void Awake () {
 		this._transform = this.transform;
-		this._renderer = (this.renderer as Renderer);
+		this._renderer = this.renderer;
 		this.originalScale = this._transform.localScale;
 		this.targetScale = this.originalScale;
 	}

@@ -51,7 +51,7 @@ public class CarHorn : MonoBehaviour
 	
 	public virtual void Awake () 
 	{
-		this._audio = (this.audio as AudioSource);
+		this._audio = this.audio;
 	}
 	
 	public virtual void OnEnable () 

@@ -35,7 +35,7 @@ public partial class Countdown : MonoBehaviour
 	public virtual IEnumerator StartCountdownRoutine (bool quickCountdown) {
 		var counter = 3;
 		
-		while ((counter) > 0) 
+		while (counter > 0) 
 		{
 			if(quickCountdown) {
 				this.textMesh.text = "" + counter;

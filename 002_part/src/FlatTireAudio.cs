@@ -35,7 +35,7 @@ public class FlatTireAudio : MonoBehaviour
 		if(this.bikeSettings != null && this.bikeSettings.voiceNailWarningSound != null && this.bikeSettings.voiceNailWarningSound.Length > 0) {
 			var voiceNailWarning = this.bikeSettings.voiceNailWarningSound[UnityEngine.Random.Range(0, this.bikeSettings.voiceNailWarningSound.Length)];
 			if(voiceNailWarning != null) {
-				this._audio.clip = voiceNailWarning as AudioClip;
+				this._audio.clip = voiceNailWarning;
 				
 				this.warningIsVoice = true;
 				
