@@ -90,7 +90,7 @@ public partial class BikeInventoryController : MonoBehaviour {
 		this.loadingText = GameObject.Find("LOADING_TEXT");
 		// Starts at the first bike.
 		this.inventoryPos = 0;
-		var curGameModeData = (GameObject.Find("GameModeData"));
+		var curGameModeData = GameObject.Find("GameModeData");
 		// Throws if no GameModeData object exists in the scene.
 		this.curGameMode = (curGameModeData.GetComponent("GameMode") as GameMode);
 		this.storyPlayButton = (GameObject.Find("Story/Cinematics/BUTTONS").GetComponent(typeof(StoryPlayButton)) as StoryPlayButton);
@@ -153,11 +153,9 @@ public partial class BikeInventoryController : MonoBehaviour {
 		{
 			return;
 		}
-		BikePrefab[] bikeList = this.bikes;
-		int index;
-		for (index = 0; index < bikeList.Length; index++) 
+		for (int index = 0; index < this.bikes.Length; index++) 
 		{
-			BikePrefab bike = bikeList[index];
+			BikePrefab bike = this.bikes[index];
 			if (bike.uiObject) 
 			{
 				// Only the selected bike's UI rises, and only when there is more than one bike.
@@ -249,13 +247,13 @@ public partial class BikeInventoryController : MonoBehaviour {
 	
 	public virtual void PlayCurrentBikeRev () 
 	{
-		var bp = bikes[this.inventoryPos];
+		var bike = bikes[this.inventoryPos];
 		// Needs curPrefab with a first child whose renderer has at least two materials.
-		bp.bikePicture = curPrefab.transform.GetChild(0).GetComponent<Renderer>().sharedMaterials[1];
-		var ah = ((GameObject.Find("BikeRollObject")).GetComponent("AnimatedTexture") as AnimatedTexture);
+		bike.bikePicture = curPrefab.transform.GetChild(0).GetComponent<Renderer>().sharedMaterials[1];
+		var bikeRoll = GameObject.Find("BikeRollObject").GetComponent("AnimatedTexture") as AnimatedTexture;
 		if (this.garageIsActive) 
 		{
-			ah.startTime = Time.time;
+			bikeRoll.startTime = Time.time;
 		}
 	}
 	

@@ -72,12 +72,8 @@ public class ConeHandler : MonoBehaviour
 		{
 			// Bounds run from 3 units behind to 0.5 ahead of the cone; a cone at x 10 gives 7 to
 			// 10.5.
-			Vector3 curMaxBoundries = curConePosition;
-			Vector3 curMinBoundries = curConePosition;
-			curMaxBoundries.x += 0.5f;
-			curMinBoundries.x -= 3f;
-			this.curMaxBoundriesX = curMaxBoundries.x;
-			this.curMinBoundriesX = curMinBoundries.x;
+			this.curMaxBoundriesX = curConePosition.x + 0.5f;
+			this.curMinBoundriesX = curConePosition.x - 3f;
 			// Vertical cones keep the previous bounds, though checking is still turned on.
 			cameraRig.xBuffer = this.boundsBuffer;
 		}
