@@ -68,7 +68,7 @@ public partial class BikeInventoryController : MonoBehaviour {
 	public virtual void Update () 
 	{
 		this.UpdateBikeUi();
-		if (((this.numOfBikes == 0) && (this.garageIsActive == true)) && ((this.bikeInventory != null) && !this.spawnedUi)) 
+		if (this.numOfBikes == 0 && this.garageIsActive && this.bikeInventory != null && !this.spawnedUi) 
 		{
 			this.spawnedUi = true;
 		}

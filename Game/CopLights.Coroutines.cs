@@ -43,7 +43,7 @@ public partial class CopLights : MonoBehaviour
 			}
 			// A new vocal starts only if there is no instance, it has stopped, or it is still
 			// within its first 64 samples.
-			if ((((this.vocalInstance == null) || !this.vocalInstance.audio.isPlaying) || this.vocalInstance.audio.timeSamples <= 64))
+			if (this.vocalInstance == null || !this.vocalInstance.audio.isPlaying || this.vocalInstance.audio.timeSamples <= 64)
 			{
 				// A zero-length wait still defers the rest to a later frame.
 				yield return new WaitForSeconds( 0.0f );

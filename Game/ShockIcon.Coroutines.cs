@@ -13,10 +13,10 @@ public partial class ShockIcon : MonoBehaviour
 			float timeLimit = 2.3f;
 			// Amplitude grows 4.1 per frame and stops past 35 or after 2.3 s. From zero that takes
 			// nine frames.
-			while ( ((this.amplitude < 35f) && (timeLimit > 0f)) )
+			while ( this.amplitude < 35f && timeLimit > 0f )
 			{
 				this.amplitude += 4.1f;
-				this.shockSpeed = (((Mathf.PI*2)) / this.amplitude);
+				this.shockSpeed = (Mathf.PI*2) / this.amplitude;
 				yield return 0;
 				timeLimit -= Time.deltaTime;
 			}
